@@ -1,0 +1,3 @@
+// Stand-in for DevExpress: namespaces the project only imports.
+namespace DevExpress.XtraEditors.Controls { }
+namespace DevExpress.XtraEditors { }
