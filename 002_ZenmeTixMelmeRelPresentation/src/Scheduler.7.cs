@@ -10,15 +10,18 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraScheduler.Services;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraScheduler.Internal;
+#if UNUSED_IMPORTS // JVHelper is a class, not a namespace; BusinessLayer and JVSetting exist nowhere
 using ZenmeTix.MelmeRel.Common.JVHelper;
 using ZenmeTix.MelmeRel.BusinessLayer.BO;
 using ZenmeTix.MelmeRel.BusinessLayer.Data;
 using ZenmeTix.MelmeRel.Common.JVSetting;
+#endif
 
 namespace ZenmeTix.MelmeRel.Presentation
 {
     public partial class Scheduler : DevExpress.XtraEditors.XtraForm
     {
+#if UNUSED_SECOND_COPY // also declared in Scheduler.2.cs, typed with the existing BusinessEntities/DataAdapter classes
         // Content
         private ZenmeTix.MelmeRel.BusinessLayerADO.DA.CustomerDA _customerDA { get; set; }
         /// <summary>
@@ -47,6 +50,8 @@ namespace ZenmeTix.MelmeRel.Presentation
         /// custInfoDs.
         /// </summary>
         DataSet resInfoDs = new DataSet();
+#endif
+        ResourceHandler ResourceHandler { get { return JVHelper.ResourceHandler; } }
 
         
         /// <summary>

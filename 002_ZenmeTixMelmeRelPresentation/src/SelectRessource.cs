@@ -190,13 +190,13 @@ namespace ZenmeTix.MelmeRel.Presentation
             // _ressourceBE is the same instance the edit path fills from the focused row, so the
             // object handed to the add dialog may still hold values from an earlier edit in this
             // dialog.
+            // Globals.ErfassStatus is set before EditRessource is constructed (its constructor
+            // reads it) so it can tell the add case (1) from the edit case (2).
+            Globals.ErfassStatus = 1;
             EditRessource frm = new EditRessource(_ressourceBE, _ressourceGroupBE);
 
             Cursor = Cursors.Default;
 
-            // Globals.ErfassStatus is set before ShowDialog so EditRessource can tell the add case
-            // (1) from the edit case (2); it is process-wide state, not a parameter.
-            Globals.ErfassStatus = 1;
             // The list is reloaded only when the dialog returns OK, so a cancelled add or edit
             // leaves the grid untouched.
             bool result = (frm.ShowDialog() == DialogResult.OK);

@@ -14,6 +14,7 @@ namespace ZenmeTix.MelmeRel.Presentation
     using DevExpress.XtraBars;
     using DevExpress.XtraTab;
 
+#if UNUSED_IMPORTS // nothing is used from these; BusinessLibrary, the aliases' target, exists nowhere
     using JVSBox.Localization;
     using JVSBox.BusinessLib;
     using JVSBox.XPObjects;
@@ -21,6 +22,7 @@ namespace ZenmeTix.MelmeRel.Presentation
     using BeSchedule = ZenmeTix.MelmeRel.BusinessLibrary.Schedule;
     using Co = ZenmeTix.MelmeRel.BusinessLibrary.Constants;
     using ZenmeTix.MelmeRel.BusinessLibrary;
+#endif
 
     using DevExpress.XtraScheduler.Localization;
     
@@ -187,11 +189,13 @@ namespace ZenmeTix.MelmeRel.Presentation
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraBars.BarButtonItem btnResourcegroupMapping;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbpRessourceGroups;
+#if UNUSED_SECOND_COPY // also declared in Scheduler.2.cs
         /// <summary>
         /// This holds the components registered for disposal. Dispose checks it for null before
         /// use, so it may legitimately be null.
         /// </summary>
         private IContainer components;
+#endif
         private DevExpress.XtraGrid.GridControl grdSchedule;
         private DevExpress.XtraGrid.Views.Grid.GridView grdScheduleView;
         /// <summary>

@@ -2,8 +2,6 @@ using System;
 using FirebirdSql.Data.FirebirdClient;
 using ZenmeTix.MelmeRel.Common;
 using ZenmeTix.MelmeRel.BusinessEntities;
-using ZenmeTix.MelmeRel.BusinessEntities.ActiveUserBE;
-using ZenmeTix.MelmeRel.BusinessEntities.ActiveUserBE.Create;
 
 namespace ZenmeTix.MelmeRel.DataAdapter
 {
@@ -52,12 +50,12 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // DateTime. Creation and modification get the same day and user because the
                     // row is new.
                     cmdPrios.Parameters.AddWithValue("@CREDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@CREUSER", UserBE.USRID);
+                    cmdPrios.Parameters.AddWithValue("@CREUSER", ActiveUserBE.Create.UserBE.USRID);
                     // "0" marks the entry as not deleted.
                     cmdPrios.Parameters.AddWithValue("@DELID", "0");
                     cmdPrios.Parameters.AddWithValue("@NOTE", "");
                     cmdPrios.Parameters.AddWithValue("@MODDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@MODUSER", UserBE.USRID);
+                    cmdPrios.Parameters.AddWithValue("@MODUSER", ActiveUserBE.Create.UserBE.USRID);
                     cmdPrios.Connection = conPrios;
                     cmdPrios.Transaction = tranPrios;        
                     // The same command object is reused for every row. Clearing the parameters
@@ -94,7 +92,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     cmdPrios.CommandText = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,DELID,NOTE," +
                         "MODDATE,MODUSER) " +
                         "VALUES (?,?,?,?,?,?,?,?,?,?,?)";
-                    cmdPrios.Parameters.AddWithValue("@AREAID", ZenmeTix.MelmeRel.Common.AuswahllistenId.TypPin.ToString());                    
+                    cmdPrios.Parameters.AddWithValue("@AREAID", ((int)ZenmeTix.MelmeRel.Common.AuswahllistenId.TypPin).ToString());                    
                     if (ZenmeTix.MelmeRel.Common.Globals.GetCulture() == "de")
                     {
                         cmdPrios.Parameters.AddWithValue("@TEXT", _typesPinDE[i, 0]);
@@ -109,11 +107,11 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     cmdPrios.Parameters.AddWithValue("@VALUE2", "");
                     cmdPrios.Parameters.AddWithValue("@VALUE3", "");
                     cmdPrios.Parameters.AddWithValue("@CREDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@CREUSER", UserBE.USRID);
+                    cmdPrios.Parameters.AddWithValue("@CREUSER", ActiveUserBE.Create.UserBE.USRID);
                     cmdPrios.Parameters.AddWithValue("@DELID", "0");
                     cmdPrios.Parameters.AddWithValue("@NOTE", "");
                     cmdPrios.Parameters.AddWithValue("@MODDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@MODUSER", UserBE.USRID);
+                    cmdPrios.Parameters.AddWithValue("@MODUSER", ActiveUserBE.Create.UserBE.USRID);
                     cmdPrios.Connection = conPrios;
                     cmdPrios.Transaction = tranPrios;
                     // Clearing is needed because the command and its parameter list are reused on

@@ -400,7 +400,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
             // A separate connection is used only for the flag check. It is closed before any
             // initialisation step opens its own.
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
             dbConnection.Open();
 
             FbCommand command = new FbCommand();
@@ -419,7 +419,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 // On a database error isInitted keeps its start value of 0, so the initialisation
                 // steps below still run.
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -443,7 +443,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         private void InitDefaultUser()
         {
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
 
             dbConnection.Open();
             // All inserts for one step share one transaction on this connection.
@@ -482,7 +482,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             }
             catch (FbException ex)
             {
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -510,7 +510,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         private void InitDefaultRessourceTypes()
         {
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
 
             dbConnection.Open();
             FbTransaction transaction = dbConnection.BeginTransaction();
@@ -565,7 +565,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             }
             catch (FbException ex)
             {
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -608,7 +608,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         {
             // This method is public and runs for one resource group at a time. Each call opens and
             // commits its own transaction.
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
 
             dbConnection.Open();
             FbTransaction transaction = dbConnection.BeginTransaction();
@@ -759,7 +759,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             }
             catch (FbException ex)
             {
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -775,7 +775,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         public void InitStates(int resType, string resGuid)
         {
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
 
             dbConnection.Open();
             FbTransaction transaction = dbConnection.BeginTransaction();
@@ -938,7 +938,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             }
             catch (FbException ex)
             {
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
@@ -954,7 +954,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         private void InitTypesToDo()
         {
-            FbConnection dbConnection = new FbConnection(Common.Common.ConnectionString);
+            FbConnection dbConnection = new FbConnection(Common.ConnectionString);
 
             dbConnection.Open();
             FbTransaction transaction = dbConnection.BeginTransaction();
@@ -1005,7 +1005,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             }
             catch (FbException ex)
             {
-                Common.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {

@@ -279,7 +279,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 				oConnection.Open();
 				// This counts every user attached to the database, including the connection just
 				// opened, so a successful call returns at least 1.
-				int intCon = oInfo.ActiveUsers.Count;
+				int intCon = oInfo.GetActiveUsers().Count;
 				return intCon;
 			}
 			catch (FbException fbEx)

@@ -1,0 +1,35 @@
+using System;
+using System.Windows.Forms;
+using ZenmeTix.MelmeRel.BusinessEntities;
+using ZenmeTix.MelmeRel.Common;
+using ZenmeTix.MelmeRel.DataAdapter;
+
+namespace ZenmeTix.MelmeRel.Presentation
+{
+	static class Program
+	{
+		/// <summary>
+		/// Opens the database (the working directory is the program folder), upgrades and
+		/// initialises it, loads the seeded user and runs the main window.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CreateSpecificCulture(Globals.GetCulture());
+			System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+
+			if (!DataAdapter.Common.CheckDatabase())
+			{
+				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg10007"), Info.Critical, Buttons.OK);
+				return;
+			}
+			DataAdapter.Common.CheckDBVersion();
+			new InitDBDA().CheckInitDB();
+			new ActiveUserDA().LoadUser("Admin");
+			Application.Run(new MainForm());
+		}
+	}
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using FirebirdSql.Data.FirebirdClient;
+using Xunit;
+using ZenmeTix.MelmeRel.BusinessEntities;
+using ZenmeTix.MelmeRel.Common;
+using ZenmeTix.MelmeRel.DataAdapter;
+
+// One database file and the program's static state (Globals, ActiveUserBE): one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ZenmeTix.MelmeRel.Tests
+{
+    /// <summary>
+    /// Shared test plumbing. The tests run in the folder test.sh prepares with tools/prepare.sh
+    /// (the test output folder), with the database made there from Schema.sql.
+    /// </summary>
+    public static class TestSupport
+    {
+        private static readonly string[] Tables = { "USERS", "USERGROUPS", "ACCOUNTS", "CUSTOMER", "PIN", "TODO",
+            "SELECTLISTS", "RESSOURCETYPES", "RESSOURCEGROUPS", "RESSOURCES", "SCHEDULE", "SCHEDULEITEMS" };
+
+        static TestSupport()
+        {
+            // The embedded engine (Firebird 3.0.11) was seen to hang now and then while
+            // FirebirdClient detaches its pooled connections at exit. test.sh runs the tests in
+            // the runner's domain (-noappdomain), which writes the results before the process
+            // exits; the process then ends without detaching.
+            AppDomain.CurrentDomain.ProcessExit += delegate { Process.GetCurrentProcess().Kill(); };
+        }
+
+        /// <summary>
+        /// Opens the database as Main does (Common.CheckDatabase) and empties it to the rows
+        /// Schema.sql makes; with seed also CheckDBVersion, InitDBDA.CheckInitDB and the seeded
+        /// user "Admin" loaded into ActiveUserBE.Create. The file stays in place: the embedded
+        /// engine keeps it open while FirebirdClient pools connections.
+        /// </summary>
+        public static void FreshDatabase(bool seed = true)
+        {
+            ActiveUserBE unused = ActiveUserBE.Empty;
+            Assert.True(DataAdapter.Common.CheckDatabase());
+            foreach (string table in Tables)
+            {
+                Scalar("DELETE FROM " + table);
+            }
+            Scalar("UPDATE SYSTEM SET DBVERSION = @p0, DBINITIAL = @p1", 2, 0);
+            Scalar("UPDATE INFO SET PID = @p0, KID = @p1, VID = @p0, LID = @p0, AID = @p0, NID = @p0, FID = @p0, FTYPE = NULL, FK = NULL", "", 0);
+            if (seed)
+            {
+                DataAdapter.Common.CheckDBVersion();
+                new InitDBDA().CheckInitDB();
+                new ActiveUserDA().LoadUser("Admin");
+            }
+        }
+
+        /// <summary>
+        /// Runs a statement with the values as parameters @p0, @p1, ... and returns the first
+        /// column of the first row (null when there is none).
+        /// </summary>
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (FbConnection connection = new FbConnection(DataAdapter.Common.ConnectionString))
+            using (FbCommand command = new FbCommand(sql, connection))
+            {
+                for (int i = 0; i < values.Length; i++)
+                {
+                    command.Parameters.AddWithValue("@p" + i, values[i]);
+                }
+                connection.Open();
+                object result = command.ExecuteScalar();
+                return result == DBNull.Value ? null : result;
+            }
+        }
+
+        /// <summary>
+        /// Runs action and answers the modal forms it shows, in turn: each answer may fill the form
+        /// or click in it and returns the DialogResult that closes it (None leaves the form open
+        /// for the next answer); forms beyond the answers get Cancel. Returns, per answer, the
+        /// form's caption and the texts of its controls, joined by " | ".
+        /// </summary>
+        public static List<string> Answering(Action action, params Func<Form, DialogResult>[] answers)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> waiting = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form.Modal && form.Visible && waiting.Add(form))
+                        {
+                            seen.Add(string.Join(" | ", new[] { form.Text }.Concat(All(form).Select(c => c.Text).Where(t => t.Length > 0))));
+                            DialogResult result = seen.Count <= answers.Length ? answers[seen.Count - 1](form) : DialogResult.Cancel;
+                            if (result == DialogResult.None)
+                            {
+                                waiting.Remove(form);
+                            }
+                            else
+                            {
+                                form.DialogResult = result;
+                            }
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        /// <summary>
+        /// An answer that clicks the form's button with this text.
+        /// </summary>
+        public static Func<Form, DialogResult> Click(string buttonText)
+        {
+            return form =>
+            {
+                ((IButtonControl)All(form).Single(c => c is IButtonControl && c.Text == buttonText)).PerformClick();
+                return form.DialogResult;
+            };
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                yield return control;
+                foreach (Control child in All(control))
+                {
+                    yield return child;
+                }
+            }
+        }
+    }
+}
