@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
+
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 using Xunit;
@@ -76,33 +78,30 @@ namespace ZenmeTix.MelmeRel.Tests
         }
 
         /// <summary>
-        /// Runs action and answers the modal forms it shows, in turn: each answer may fill the form
-        /// or click in it and returns the DialogResult that closes it (None leaves the form open
-        /// for the next answer); forms beyond the answers get Cancel. Returns, per answer, the
-        /// form's caption and the texts of its controls, joined by " | ".
+        /// Runs action and answers the modal forms it shows, in turn, always the innermost one:
+        /// each answer may fill the form or click in it and returns the DialogResult that closes
+        /// it. None leaves the form open: it gets the next answer once another form was answered
+        /// above it (a click that opens a nested dialog goes through BeginInvoke, see Later).
+        /// Forms beyond the answers get Cancel. Returns, per answer, the form's caption and the
+        /// texts of its controls, joined by " | ".
         /// </summary>
         public static List<string> Answering(Action action, params Func<Form, DialogResult>[] answers)
         {
             List<string> seen = new List<string>();
-            HashSet<Form> waiting = new HashSet<Form>();
+            Form last = null;
             using (Timer timer = new Timer { Interval = 50 })
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (form != null && form != last)
                     {
-                        if (form.Modal && form.Visible && waiting.Add(form))
+                        last = form;
+                        seen.Add(string.Join(" | ", new[] { form.Text }.Concat(All(form).Select(c => c.Text).Where(t => t.Length > 0))));
+                        DialogResult result = seen.Count <= answers.Length ? answers[seen.Count - 1](form) : DialogResult.Cancel;
+                        if (result != DialogResult.None)
                         {
-                            seen.Add(string.Join(" | ", new[] { form.Text }.Concat(All(form).Select(c => c.Text).Where(t => t.Length > 0))));
-                            DialogResult result = seen.Count <= answers.Length ? answers[seen.Count - 1](form) : DialogResult.Cancel;
-                            if (result == DialogResult.None)
-                            {
-                                waiting.Remove(form);
-                            }
-                            else
-                            {
-                                form.DialogResult = result;
-                            }
+                            form.DialogResult = result;
                         }
                     }
                 };
@@ -110,6 +109,40 @@ namespace ZenmeTix.MelmeRel.Tests
                 action();
             }
             return seen;
+        }
+
+        /// <summary>
+        /// An answer that runs click after the timer tick (so a dialog it opens doesn't stop the
+        /// ticks) and leaves the form open.
+        /// </summary>
+        public static Func<Form, DialogResult> Later(Action<Form> click)
+        {
+            return form =>
+            {
+                form.BeginInvoke((MethodInvoker)delegate { click(form); });
+                return DialogResult.None;
+            };
+        }
+
+        /// <summary>
+        /// A private field of a form, such as a designer control.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Pumps the message loop until done holds (or 20 seconds passed).
+        /// </summary>
+        public static void Until(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!done() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         /// <summary>

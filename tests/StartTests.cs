@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraScheduler;
+using Xunit;
+using ZenmeTix.MelmeRel.Presentation;
+
+namespace ZenmeTix.MelmeRel.Tests
+{
+    /// <summary>
+    /// The start as Main joins it: MainForm opens the planner and runs InitScheduler.
+    /// </summary>
+    public class StartTests
+    {
+        [Fact]
+        public void NewDatabaseAsksForAResourceThenShowsItsColumn()
+        {
+            TestSupport.FreshDatabase();
+            MainForm main = null;
+            var shown = TestSupport.Answering(() =>
+            {
+                main = new MainForm();
+                main.Show();
+                TestSupport.Until(() => main.fScheduler != null && main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
+            },
+                TestSupport.Click("Yes"),
+                TestSupport.Later(f => TestSupport.Field<DevExpress.XtraBars.BarButtonItem>(f, "btnNeu").PerformClick()),
+                f => { TestSupport.Field<DevExpress.XtraEditors.TextEdit>(f, "txtEdit1").Text = "Room A"; return TestSupport.Click("OK")(f); },
+                TestSupport.Click("Close"));
+
+            Assert.Contains("resources", shown[0]);
+            SchedulerControl planner = main.fScheduler.scScheduler;
+            Assert.Equal(SchedulerViewType.Day, planner.ActiveViewType);
+            Assert.Equal(DateTime.Today, planner.Start.Date);
+            Assert.Equal(new[] { "Room A" }, planner.ActiveView.ViewInfo.ResourceHeaders.Select(h => h.Caption));
+            main.Close();
+
+            shown = TestSupport.Answering(() =>
+            {
+                main = new MainForm();
+                main.Show();
+                TestSupport.Until(() => main.fScheduler != null && main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
+            });
+            Assert.Empty(shown);
+            Assert.Equal("Room A", main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Single().Caption);
+            main.Close();
+        }
+    }
+}
