@@ -156,7 +156,7 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Equal(0, Rows());
             _main.Close();
         }
-            [Fact]
+        [Fact]
         public void CopyAndPasteOntoAnotherResource()
         {
             Start();
@@ -279,7 +279,7 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Contains("Repair", TestSupport.Field<CheckedListBoxControl>(Planner, "chkPlanungstyp").Items.Cast<object>().Select(i => i.ToString()));
             _main.Close();
         }
-            [Fact]
+        [Fact]
         public void SeriesSavesEveryOccurrence()
         {
             Start();
