@@ -132,7 +132,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 			arrCustomerFields[9] = new ImportRecord("BIRTHDAY", this.ressourceHandler.GetString("CustBirthday"), "", false);
 			arrCustomerFields[10] = new ImportRecord("EMAILBUS", this.ressourceHandler.GetString("CustEMailBus"), "", false);
 			arrCustomerFields[11] = new ImportRecord("EMAILPRIV", this.ressourceHandler.GetString("CustEMailPriv"), "", false);
-			arrCustomerFields[12] = new ImportRecord("FAXBUS", this.ressourceHandler.GetString("CustFaxBus"), "", false);
+			arrCustomerFields[12] = new ImportRecord("TELEFAXBUS", this.ressourceHandler.GetString("CustFaxBus"), "", false);
 			arrCustomerFields[13] = new ImportRecord("INTERNET", this.ressourceHandler.GetString("CustInternet"), "", false);
 			arrCustomerFields[14] = new ImportRecord("MOBILEBUS", this.ressourceHandler.GetString("CustMobileBus"), "", false);
 			arrCustomerFields[15] = new ImportRecord("MOBILEPRIV", this.ressourceHandler.GetString("CustMobilePriv"), "", false);

@@ -187,13 +187,10 @@ namespace ZenmeTix.MelmeRel.Presentation
         private void btnNeu_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            // _ressourceBE is the same instance the edit path fills from the focused row, so the
-            // object handed to the add dialog may still hold values from an earlier edit in this
-            // dialog.
             // Globals.ErfassStatus is set before EditRessource is constructed (its constructor
             // reads it) so it can tell the add case (1) from the edit case (2).
             Globals.ErfassStatus = 1;
-            EditRessource frm = new EditRessource(_ressourceBE, _ressourceGroupBE);
+            EditRessource frm = new EditRessource(_ressourceBE = new RessourceBE(), _ressourceGroupBE);
 
             Cursor = Cursors.Default;
 

@@ -269,7 +269,9 @@ namespace DevExpress.XtraBars
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
             panel.Controls.Add(new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(0, 4, 2, 0) });
             panel.Controls.Add(editor);
-            return new ToolStripControlHost(panel);
+            var host = new ToolStripControlHost(panel);
+            GC.SuppressFinalize(host); // Mono's finalizer lays out the label on the finalizer thread, where GDI+ throws
+            return host;
         }
 
         protected override void UpdateView(ToolStripItem view)
@@ -341,7 +343,10 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarDockControl : Panel { }
+    public class BarDockControl : Panel
+    {
+        protected override Size DefaultSize => Size.Empty;
+    }
 
     public class BarManager : Component, ISupportInitialize
     {

@@ -20,6 +20,17 @@ namespace DevExpress.XtraEditors
 
         /// <summary>Clicks the button as the user would (the form need not be shown).</summary>
         public new void PerformClick() { if (Enabled) OnClick(EventArgs.Empty); }
+
+        /// <summary>Mono closes a modal form as soon as its DialogResult is set; as in .NET, Click runs before the form closes.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            DialogResult result = DialogResult;
+            DialogResult = DialogResult.None;
+            base.OnClick(e);
+            DialogResult = result;
+            Form form = FindForm();
+            if (form != null && result != DialogResult.None) form.DialogResult = result;
+        }
     }
 
     public class LabelControl : Label

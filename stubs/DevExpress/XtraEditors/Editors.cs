@@ -112,6 +112,13 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 96);
         }
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+
+        // Mono keeps a docked multi-line box at one line's height until it is sized again.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Box.Height = ClientSize.Height;
+        }
     }
 
     public class DateEdit : TextEdit

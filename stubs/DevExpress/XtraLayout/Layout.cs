@@ -217,10 +217,22 @@ namespace DevExpress.XtraLayout
                 Control view = ItemView(item);
                 if (view == null) continue;
                 if (stack) { view.Location = new Point(0, y); y += view.Height; }
+                else view.Top -= FreedRows(group, item);
                 panel.Controls.Add(view);
             }
             if (panel.Size.IsEmpty) panel.Size = panel.PreferredSize;
             return panel;
+        }
+
+        /// <summary>Rows above the item that only hidden items fill close up, as in DevExpress.</summary>
+        static int FreedRows(LayoutControlGroup group, BaseLayoutItem item)
+        {
+            Func<BaseLayoutItem, int, bool> covers = (i, y) => i.Location.Y <= y && y < i.Location.Y + i.Size.Height
+                && i.Location.X < item.Location.X + item.Size.Width && item.Location.X < i.Location.X + i.Size.Width;
+            int freed = 0;
+            for (int y = 0; y < item.Location.Y; y++)
+                if (group.Items.Exists(i => !i.Shown && covers(i, y)) && !group.Items.Exists(i => i.Shown && covers(i, y))) freed++;
+            return freed;
         }
 
         Control ItemView(BaseLayoutItem item)
