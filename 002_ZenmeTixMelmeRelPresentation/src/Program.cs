@@ -30,6 +30,10 @@ namespace ZenmeTix.MelmeRel.Presentation
 			new InitDBDA().CheckInitDB();
 			new ActiveUserDA().LoadUser("Admin");
 			Application.Run(new MainForm());
+			// Debian's Firebird 3 embedded engine was seen to hang in isc_detach_database while
+			// the client detaches its pooled connections at process exit. Everything is
+			// committed by now, so the process ends here without detaching.
+			System.Diagnostics.Process.GetCurrentProcess().Kill();
 		}
 	}
 }
