@@ -28,14 +28,7 @@ namespace ZenmeTix.MelmeRel.Tests
         /// </summary>
         private void Start()
         {
-            TestSupport.FreshDatabase();
-            Func<string, Func<Form, DialogResult>> resource = name => f =>
-            {
-                TestSupport.Field<TextEdit>(f, "txtEdit1").Text = name;
-                return TestSupport.Click("OK")(f);
-            };
-            Func<Form, DialogResult> neu = TestSupport.Later(f => TestSupport.Field<BarButtonItem>(f, "btnNeu").PerformClick());
-            TestSupport.Answering(Restart, TestSupport.Click("Yes"), neu, resource("Room A"), neu, resource("Room B"), TestSupport.Click("Close"));
+            TestSupport.FirstStart(out _main, "Room A", "Room B");
         }
 
         /// <summary>
@@ -47,9 +40,7 @@ namespace ZenmeTix.MelmeRel.Tests
             {
                 _main.Close();
             }
-            _main = new MainForm();
-            _main.Show();
-            TestSupport.Until(() => _main.fScheduler != null && _main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
+            _main = TestSupport.OpenMain();
         }
 
         private void ClickItem(string name)

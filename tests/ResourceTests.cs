@@ -23,17 +23,7 @@ namespace ZenmeTix.MelmeRel.Tests
         /// <summary>A fresh database and the main window with the resource "Room A".</summary>
         private static MainForm Main()
         {
-            TestSupport.FreshDatabase();
-            TestSupport.Answering(() =>
-            {
-                _main = new MainForm();
-                _main.Show();
-                TestSupport.Until(() => _main.fScheduler != null && _main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
-            },
-                TestSupport.Click("Yes"),
-                TestSupport.Later(f => Item(f, "btnNeu").PerformClick()),
-                f => { Text(f, "txtEdit1").Text = "Room A"; return TestSupport.Click("OK")(f); },
-                TestSupport.Click("Close"));
+            TestSupport.FirstStart(out _main, "Room A");
             return _main;
         }
 

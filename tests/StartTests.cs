@@ -15,18 +15,8 @@ namespace ZenmeTix.MelmeRel.Tests
         [Fact]
         public void NewDatabaseAsksForAResourceThenShowsItsColumn()
         {
-            TestSupport.FreshDatabase();
-            MainForm main = null;
-            var shown = TestSupport.Answering(() =>
-            {
-                main = new MainForm();
-                main.Show();
-                TestSupport.Until(() => main.fScheduler != null && main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
-            },
-                TestSupport.Click("Yes"),
-                TestSupport.Later(f => TestSupport.Field<DevExpress.XtraBars.BarButtonItem>(f, "btnNeu").PerformClick()),
-                f => { TestSupport.Field<DevExpress.XtraEditors.TextEdit>(f, "txtEdit1").Text = "Room A"; return TestSupport.Click("OK")(f); },
-                TestSupport.Click("Close"));
+            MainForm main;
+            var shown = TestSupport.FirstStart(out main, "Room A");
 
             Assert.Contains("resources", shown[0]);
             SchedulerControl planner = main.fScheduler.scScheduler;
@@ -35,12 +25,7 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Equal(new[] { "Room A" }, planner.ActiveView.ViewInfo.ResourceHeaders.Select(h => h.Caption));
             main.Close();
 
-            shown = TestSupport.Answering(() =>
-            {
-                main = new MainForm();
-                main.Show();
-                TestSupport.Until(() => main.fScheduler != null && main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
-            });
+            shown = TestSupport.Answering(() => main = TestSupport.OpenMain());
             Assert.Empty(shown);
             Assert.Equal("Room A", main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Single().Caption);
             main.Close();

@@ -10,6 +10,7 @@ using Xunit;
 using ZenmeTix.MelmeRel.BusinessEntities;
 using ZenmeTix.MelmeRel.Common;
 using ZenmeTix.MelmeRel.DataAdapter;
+using ZenmeTix.MelmeRel.Presentation;
 
 // One database file and the program's static state (Globals, ActiveUserBE): one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -122,6 +123,37 @@ namespace ZenmeTix.MelmeRel.Tests
                 form.BeginInvoke((MethodInvoker)delegate { click(form); });
                 return DialogResult.None;
             };
+        }
+
+        /// <summary>
+        /// Opens the main window as Main does and waits until the planner shows its resources.
+        /// </summary>
+        public static MainForm OpenMain()
+        {
+            MainForm main = new MainForm();
+            main.Show();
+            Until(() => main.fScheduler != null && main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Count > 0);
+            return main;
+        }
+
+        /// <summary>
+        /// A fresh database and its first start: msg1029 answered Yes, each resource added through
+        /// SelectRessource's New and EditRessource, the list closed. Returns the dialogs seen.
+        /// </summary>
+        public static List<string> FirstStart(out MainForm main, params string[] resources)
+        {
+            FreshDatabase();
+            List<Func<Form, DialogResult>> answers = new List<Func<Form, DialogResult>> { Click("Yes") };
+            foreach (string name in resources)
+            {
+                answers.Add(Later(f => Field<DevExpress.XtraBars.BarButtonItem>(f, "btnNeu").PerformClick()));
+                answers.Add(f => { Field<DevExpress.XtraEditors.TextEdit>(f, "txtEdit1").Text = name; return Click("OK")(f); });
+            }
+            answers.Add(Click("Close"));
+            MainForm opened = null;
+            List<string> seen = Answering(() => opened = OpenMain(), answers.ToArray());
+            main = opened;
+            return seen;
         }
 
         /// <summary>
