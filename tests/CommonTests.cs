@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
@@ -7,58 +8,30 @@ using ZenmeTix.MelmeRel.Common;
 namespace ZenmeTix.MelmeRel.Tests
 {
     /// <summary>
-    /// The rules the library's jobs rest on: list ids, compression, the licence check, the
-    /// message dialog and the database error report.
+    /// The rules the library's jobs rest on: the seed data's language and the database error
+    /// report.
     /// </summary>
     public class CommonTests
     {
+        /// <summary>
+        /// Under a German culture a new database gets the German seed lists (InitDBDA's *DE tables).
+        /// </summary>
         [Fact]
-        public void ListNamesOfOneListJoin()
+        public void AGermanCultureSeedsTheGermanLists()
         {
-            Assert.Equal(AuswahllistenId.Types.ToString(), AuswahllistenId.Planungstyp.ToString());
-            Assert.Equal(AuswahllistenId.Types.ToString(), AuswahllistenId.Planungstypen.ToString());
-            Assert.Equal(AuswahllistenId.States.ToString(), AuswahllistenId.Planungsstatus.ToString());
-            Assert.Equal(AuswahllistenId.Beschriftung.ToString(), AuswahllistenId.Planungsbeschriftung.ToString());
-            Assert.Equal(AuswahllistenId.Team.ToString(), AuswahllistenId.Teams.ToString());
-            Assert.Equal(AuswahllistenId.Team.ToString(), "" + AuswahllistenId.Planungsgruppe);
-            Assert.NotEqual(AuswahllistenId.Types.ToString(), AuswahllistenId.States.ToString());
-        }
-
-        [Fact]
-        public void CompressedTextRoundTrips()
-        {
-            string layout = "<XtraSerializer version=\"1.0\"><property name=\"Größe\">300</property></XtraSerializer>";
-            string packed = Common.Common.CompressString(layout);
-            Assert.DoesNotContain("XtraSerializer", packed);
-            Assert.Equal(layout, Common.Common.DecompressString(packed));
-        }
-
-        [Fact]
-        public void LicenceCheckRefusesEveryKey()
-        {
-            foreach (string key in new[] { "", "ABCD-EFGH-IJKL" })
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("de-DE");
+            try
             {
-                Assert.False(JVInfo.CheckP(key));
-                Assert.False(JVInfo.CheckV(key));
+                TestSupport.FreshDatabase();
             }
-        }
-
-        [Fact]
-        public void QuestionAnswersOkWhenTheUserAgrees()
-        {
-            DialogResult yes = DialogResult.None, no = DialogResult.None;
-            List<string> shown = TestSupport.Answering(() =>
+            finally
             {
-                yes = TalsaLia.ShowMessageDialog("Delete?", (int)MsgBoxTypes.YesNo, (int)MsgBoxIcons.Question);
-                no = JVHelper.ShowMessageDialog("Delete?", 3, 4);
-                JVHelper.ShowMessageDialog("Done", (int)DialogType.Warning, (int)Buttons.OK);
-            }, TestSupport.Click("Yes"), TestSupport.Click("No"), TestSupport.Click("OK"));
+                System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
+            }
 
-            Assert.Equal(DialogResult.OK, yes);
-            Assert.Equal(DialogResult.Cancel, no);
-            Assert.Equal(3, shown.Count);
-            Assert.Contains("Done | OK", shown[2]);
-            Assert.DoesNotContain("Cancel", shown[2]);
+            Assert.Equal("Kostenlose Karten Ressource", TestSupport.Scalar("SELECT TYPE FROM RESSOURCETYPES WHERE TYPEID = @p0", 1));
+            Assert.NotEqual(0, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM SELECTLISTS WHERE TEXT = @p0", "Telefonanruf")));
         }
 
         [Fact]

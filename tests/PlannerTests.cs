@@ -5,6 +5,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
+using DevExpress.XtraScheduler.Printing;
 using Xunit;
 using ZenmeTix.MelmeRel.BusinessEntities;
 using ZenmeTix.MelmeRel.DataAdapter;
@@ -213,13 +214,14 @@ namespace ZenmeTix.MelmeRel.Tests
             TestSupport.Field<BarEditItem>(Planner, "tmStartVisibleTime").EditValue = DateTime.Today.AddHours(6);
             TestSupport.Field<BarEditItem>(Planner, "tmEndVisibleTime").EditValue = DateTime.Today.AddHours(20);
             ClickItem("barButtonItem2");
-            // A display option of the day view's popup, switched while the popup is open.
-            PopupMenu pmTag = TestSupport.Field<PopupMenu>(Planner, "pmTag");
-            pmTag.ShowPopup(_main.PointToScreen(new System.Drawing.Point(50, 50)));
+            // A display option of the day view's popup and three of the month view's, clicked as a user does: the
+            // popup stays open and applies them when it is closed once.
             BarCheckItem workOnly = TestSupport.Field<BarCheckItem>(Planner, "btnNurArbeitszeitTag");
-            workOnly.Checked = !workOnly.Checked;
-            pmTag.HidePopup();
-            TestSupport.Until(() => Control.ActiveViewType == SchedulerViewType.Day);
+            bool workOnlyChecked = !workOnly.Checked;
+            ChangeInPopup("pmTag", () => Control.ActiveViewType == SchedulerViewType.Day, "btnNurArbeitszeitTag");
+            TestSupport.Field<BarEditItem>(Planner, "btnAnzahlWochenMonat").EditValue = 3;
+            ChangeInPopup("pmMonat", () => Control.Views.MonthView.WeekCount == 3, "btnWochenendeMonat", "btnVerkuerztesWochenendeMonat");
+            Assert.False(Control.Views.MonthView.ShowWeekend);
             ClickItem("btnArbeitswoche");
 
             Restart();
@@ -230,9 +232,38 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Equal(new TimeSpan(15, 0, 0), Control.Views.DayView.WorkTime.End);
             Assert.Equal(new TimeSpan(6, 0, 0), Control.Views.DayView.VisibleTime.Start);
             Assert.Equal(new TimeSpan(20, 0, 0), Control.Views.DayView.VisibleTime.End);
-            Assert.Equal(workOnly.Checked, Control.Views.DayView.ShowWorkTimeOnly);
-            Assert.Equal(workOnly.Checked, TestSupport.Field<BarCheckItem>(Planner, "btnNurArbeitszeitTag").Checked);
+            Assert.Equal(workOnlyChecked, Control.Views.DayView.ShowWorkTimeOnly);
+            Assert.Equal(workOnlyChecked, TestSupport.Field<BarCheckItem>(Planner, "btnNurArbeitszeitTag").Checked);
+            // The all-day area, on by default, is still on.
+            Assert.True(Control.Views.DayView.ShowAllDayArea);
+            Assert.True(TestSupport.Field<BarCheckItem>(Planner, "btnBereichJederTagTag").Checked);
+            Assert.Equal(3, Control.Views.MonthView.WeekCount);
+            Assert.Equal(3, Convert.ToInt32(TestSupport.Field<BarEditItem>(Planner, "btnAnzahlWochenMonat").EditValue));
+            Assert.False(Control.Views.MonthView.ShowWeekend);
+            Assert.False(TestSupport.Field<BarCheckItem>(Planner, "btnWochenendeMonat").Checked);
+            Assert.True(Control.Views.MonthView.CompressWeekend);
+            Assert.True(TestSupport.Field<BarCheckItem>(Planner, "btnVerkuerztesWochenendeMonat").Checked);
             _main.Close();
+        }
+
+        /// <summary>
+        /// Opens a view's settings popup, clicks the items in it, closes it and waits until applied holds.
+        /// </summary>
+        private void ChangeInPopup(string popup, Func<bool> applied, params string[] items)
+        {
+            PopupMenu menu = TestSupport.Field<PopupMenu>(Planner, popup);
+            ContextMenuStrip shown = TestSupport.Field<ContextMenuStrip>(menu, "Menu");
+            menu.ShowPopup(_main.PointToScreen(new System.Drawing.Point(50, 50)));
+            foreach (string item in items)
+            {
+                string caption = TestSupport.Field<BarItem>(Planner, item).Caption;
+                shown.Items.Cast<ToolStripItem>().Single(i => i.Text == caption).PerformClick();
+                TestSupport.Until(() => shown.Visible);
+                Assert.True(shown.Visible);
+            }
+            menu.HidePopup();
+            TestSupport.Until(applied);
+            Assert.True(applied());
         }
 
         [Fact]
@@ -314,9 +345,22 @@ namespace ZenmeTix.MelmeRel.Tests
             Start();
             ClickItem("btnPrintPreviw");
             ClickItem("btnPrint");
+            // The schedule's print settings print all appointments of a day (not the default); the print settings
+            // button hands that to the daily print style.
+            Planner._scheduleBE.SETTINGS.ActiveSchedulePrint.SchedulePrintDay.PrintAllAppointments = true;
             ClickItem("btnPrintSettings");
+            DailyPrintStyle daily = (DailyPrintStyle)Control.PrintStyles[SchedulerPrintStyleKind.Daily];
+            Assert.True(daily.PrintAllAppointments);
+            // A choice made in the print options (not all resources on one page) is stored with the schedule.
+            daily.ResourceOptions.PrintAllResourcesOnOnePage = false;
+
             Restart();
-            Assert.Contains("SchedulePrint", (string)TestSupport.Scalar("SELECT SETTINGS FROM SCHEDULE"));
+            var stored = new ScheduleDA().LoadScheduleByID(Planner._scheduleBE.SCHEDID).SETTINGS.ActiveSchedulePrint.SchedulePrintDay;
+            Assert.True(stored.PrintAllAppointments);
+            Assert.False(stored.PrintGlobal.PrintAllRessourcesOnOnePage);
+            daily = (DailyPrintStyle)Control.PrintStyles[SchedulerPrintStyleKind.Daily];
+            Assert.True(daily.PrintAllAppointments);
+            Assert.False(daily.ResourceOptions.PrintAllResourcesOnOnePage);
             _main.Close();
         }
 

@@ -46,7 +46,7 @@ namespace ZenmeTix.MelmeRel.Tests
         {
             MainForm main = Main();
             int roomA = Convert.ToInt32(TestSupport.Scalar("SELECT RESSCHEDID FROM RESSOURCES"));
-            TestSupport.Scalar("INSERT INTO SCHEDULEITEMS (SCHEDITEMID, RESID, CAPTION) VALUES ('x', @p0, 'Visit')", roomA);
+            TestSupport.Scalar("INSERT INTO SCHEDULEITEMS (SCHEDITEMID, RESID, CAPTION) VALUES (@p0, @p1, @p2)", "x", roomA, "Visit");
             string symbols = Path.Combine(Environment.CurrentDirectory, "Symbols");
             Directory.CreateDirectory(symbols);
             using (Bitmap bitmap = new Bitmap(4, 4)) bitmap.Save(Path.Combine(symbols, "star.png"));
@@ -82,8 +82,8 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Contains("delete", shown[11]);
             Assert.Equal(0, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM SCHEDULEITEMS")));
             Assert.Equal("Room B|556|2024-05-17|7|1|" + Color.Red.ToArgb() + "|" + Path.Combine(symbols, "star.png"),
-                TestSupport.Scalar("SELECT TXTFIELD1 || '|' || TXTFIELD2 || '|' || CAST(DTFIELD1 AS DATE) || '|' || INTFIELD1 || '|' || BLNFIELD1 || '|' || COLOR || '|' || PICTURE FROM RESSOURCES WHERE TXTFIELD1 = 'Room B'"));
-            Assert.Equal("Room C||", TestSupport.Scalar("SELECT TXTFIELD1 || '|' || COALESCE(DTFIELD1, '') || '|' || COALESCE(PICTURE, '') FROM RESSOURCES WHERE TXTFIELD1 = 'Room C'"));
+                TestSupport.Scalar("SELECT TXTFIELD1 || '|' || TXTFIELD2 || '|' || CAST(DTFIELD1 AS DATE) || '|' || INTFIELD1 || '|' || BLNFIELD1 || '|' || COLOR || '|' || PICTURE FROM RESSOURCES WHERE TXTFIELD1 = @p0", "Room B"));
+            Assert.Equal("Room C||", TestSupport.Scalar("SELECT TXTFIELD1 || '|' || COALESCE(DTFIELD1, '') || '|' || COALESCE(PICTURE, '') FROM RESSOURCES WHERE TXTFIELD1 = @p0", "Room C"));
             Assert.Equal(new[] { "Room B", "Room C" }, main.fScheduler.scScheduler.ActiveView.ViewInfo.ResourceHeaders.Select(h => h.Caption).OrderBy(c => c));
             main.Close();
         }
@@ -109,18 +109,25 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Equal("Phone", list.Columns["TXTFIELD2"].Caption);
             Assert.Equal("Phone", caption);
 
-            object saved = null;
+            // The layout is customized (a field hidden to the customization list) and saved, then reset.
+            object before = TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"), saved = null;
             var shown = TestSupport.Answering(() => mapping.PerformClick(),
                 TestSupport.Later(f => Item(f, "barButtonItem1").PerformClick()),
-                TestSupport.Click("OK"),
+                f =>
+                {
+                    TestSupport.Field<DevExpress.XtraLayout.LayoutControlItem>(f, "lcTextEdit3").Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.OnlyInCustomization;
+                    return TestSupport.Click("OK")(f);
+                },
                 TestSupport.Later(f => { saved = TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"); Item(f, "barButtonItem1").PerformClick(); }),
                 TestSupport.Later(f => Item(f, "barButtonItem2").PerformClick()),
                 f => DialogResult.OK,
                 TestSupport.Click("Cancel"),
                 TestSupport.Click("Cancel"));
-            Assert.False(string.IsNullOrEmpty(saved as string));
+            Assert.NotEqual(before, saved);
+            Assert.Contains("Name=\"lcTextEdit3\" Visibility=\"OnlyInCustomization\"", Common.Common.DecompressString((string)saved));
             Assert.Contains("reset the layout", shown[4]);
             Assert.Equal(TestSupport.Scalar("SELECT DEFLAYOUT FROM RESSOURCEGROUPS"), TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"));
+            Assert.Equal(before, TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"));
             main.Close();
         }
 
@@ -135,30 +142,37 @@ namespace ZenmeTix.MelmeRel.Tests
                 TestSupport.Later(f => Item(f, "btnNeu").PerformClick()),
                 f => { ((EditSelectList)f).txtText.Text = "Urgent"; return TestSupport.Click("OK")(f); },
                 TestSupport.Click("Close"));
-            TestSupport.Answering(() => Item(pin, "btnPinNew").PerformClick(), f =>
+            foreach (string caption in new[] { "Call back", "Write" })
             {
-                types = (DataTable)TestSupport.Field<LookUpEdit>(f, "cmbPinType").Properties.DataSource;
-                Text(f, "txtCaption").Text = "Call back";
-                TestSupport.Field<LookUpEdit>(f, "cmbPinType").EditValue = types.Select("TEXT = 'Urgent'")[0]["SELID"];
-                return TestSupport.Click("OK")(f);
-            });
+                TestSupport.Answering(() => Item(pin, "btnPinNew").PerformClick(), f =>
+                {
+                    types = (DataTable)TestSupport.Field<LookUpEdit>(f, "cmbPinType").Properties.DataSource;
+                    Text(f, "txtCaption").Text = caption;
+                    TestSupport.Field<LookUpEdit>(f, "cmbPinType").EditValue = types.Select("TEXT = 'Urgent'")[0]["SELID"];
+                    return TestSupport.Click("OK")(f);
+                });
+            }
             Assert.True(types.Rows.Count > 1);
-            Assert.Equal(types.Select("TEXT = 'Urgent'")[0]["SELID"], TestSupport.Scalar("SELECT PINTYPE FROM PIN WHERE CAPTION = 'Call back'"));
-            Assert.Equal(1, Grid(pin, "grdPinView").DataRowCount);
+            Assert.Equal(types.Select("TEXT = 'Urgent'")[0]["SELID"], TestSupport.Scalar("SELECT PINTYPE FROM PIN WHERE CAPTION = @p0", "Call back"));
+            GridView list = Grid(pin, "grdPinView");
+            Assert.Equal(2, list.DataRowCount);
 
-            Grid(pin, "grdPinView").FocusedRowHandle = 0;
+            list.FocusedRowHandle = Enumerable.Range(0, 2).Single(i => Equals(list.GetRowCellValue(i, "CAPTION"), "Call back"));
             TestSupport.Answering(() => Item(pin, "btnPinEdit").PerformClick(), f =>
             {
                 Assert.Equal("Call back", Text(f, "txtCaption").Text);
                 Text(f, "txtCaption").Text = "Call Anna";
                 return TestSupport.Click("OK")(f);
             });
-            Assert.Equal("Call Anna", TestSupport.Scalar("SELECT CAPTION FROM PIN"));
+            Assert.Equal(1, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM PIN WHERE CAPTION = @p0", "Call Anna")));
 
+            // The last row is deleted while it is the current one; the list reloads without it.
+            list.FocusedRowHandle = 1;
+            object last = list.GetRowCellValue(1, "CAPTION");
             var shown = TestSupport.Answering(() => Item(pin, "btnPinDelete").PerformClick(), f => DialogResult.OK);
             Assert.Contains("delete", shown[0]);
-            Assert.Equal(0, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM PIN")));
-            Assert.Equal(0, Grid(pin, "grdPinView").DataRowCount);
+            Assert.Equal(0, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM PIN WHERE CAPTION = @p0", last)));
+            Assert.Equal(1, list.DataRowCount);
             main.Close();
         }
 
@@ -193,8 +207,8 @@ namespace ZenmeTix.MelmeRel.Tests
             string message = Import(main, "\"Name\";\"City\";\"Fax\"\r\n\"Smith\";\"Berlin\";\"030-1\"\r\n\"Jones\";\"Hamburg\";\"040-2\"\r\n",
                 Tuple.Create(1, ""), Tuple.Create(2, ""), Tuple.Create(6, "City"), Tuple.Create(12, "Fax"));
             Assert.Contains("complete", message);
-            Assert.Equal("Hamburg|040-2", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = 'Jones'"));
-            Assert.Equal("Berlin|030-1", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = 'Smith'"));
+            Assert.Equal("Hamburg|040-2", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Jones"));
+            Assert.Equal("Berlin|030-1", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Smith"));
             main.Close();
         }
 

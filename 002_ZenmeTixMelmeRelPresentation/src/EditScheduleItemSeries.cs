@@ -10,7 +10,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 {
 	/// <summary>
 	/// Modal dialog that plans a series: one resource, subject, type and status, at the same times
-	/// on the chosen weekdays (or every n days) between two dates. On OK it saves one schedule item
+	/// on the chosen weekdays between two dates. On OK it saves one schedule item
 	/// per occurrence, all sharing one SERIESID; the caller only reloads.
 	/// </summary>
 	public class EditScheduleItemSeries : DevExpress.XtraEditors.XtraForm
@@ -46,8 +46,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 		private DevExpress.XtraEditors.CheckEdit chkFreitag;
 		private DevExpress.XtraEditors.CheckEdit chkSamstag;
 		private DevExpress.XtraEditors.CheckEdit chkSonntag;
-		private DevExpress.XtraEditors.CheckEdit chkAlleNTage;
-		private DevExpress.XtraEditors.TextEdit txtTage;
 		private DevExpress.XtraEditors.SimpleButton btnOK;
 		private DevExpress.XtraEditors.SimpleButton btnAbbruch;
 
@@ -76,7 +74,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 			dtBis.Text = scheduler.Start.Date.AddDays(6).ToShortDateString();
 			tmStartzeit.Text = "08:00";
 			tmEndzeit.Text = "09:00";
-			txtTage.Text = "1";
 		}
 
 		private void EditScheduleItemSeries_FormClosing(object sender, FormClosingEventArgs e)
@@ -85,24 +82,20 @@ namespace ZenmeTix.MelmeRel.Presentation
 				return;
 
 			DateTime von, bis, startzeit, endzeit;
-			int schritt;
-			// A date, time or day count that does not parse keeps the dialog open.
+			// A date or time that does not parse keeps the dialog open.
 			if (!DateTime.TryParse(dtVon.Text, out von) || !DateTime.TryParse(dtBis.Text, out bis)
-				|| !DateTime.TryParse(tmStartzeit.Text, out startzeit) || !DateTime.TryParse(tmEndzeit.Text, out endzeit)
-				|| !int.TryParse(txtTage.Text, out schritt))
+				|| !DateTime.TryParse(tmStartzeit.Text, out startzeit) || !DateTime.TryParse(tmEndzeit.Text, out endzeit))
 			{
 				e.Cancel = true;
 				return;
 			}
-			if (!chkAlleNTage.Checked || schritt < 1)
-				schritt = 1;
 			// Indexed by DayOfWeek (Sunday = 0).
 			DevExpress.XtraEditors.CheckEdit[] wochentage = { chkSonntag, chkMontag, chkDienstag, chkMittwoch, chkDonnerstag, chkFreitag, chkSamstag };
 			string strSeriesID = Common.Common.CreateOID();
 
-			for (DateTime tag = von.Date; tag <= bis.Date; tag = tag.AddDays(schritt))
+			for (DateTime tag = von.Date; tag <= bis.Date; tag = tag.AddDays(1))
 			{
-				if (!chkAlleNTage.Checked && !wochentage[(int)tag.DayOfWeek].Checked)
+				if (!wochentage[(int)tag.DayOfWeek].Checked)
 					continue;
 
 				ScheduleItemBE item = new ScheduleItemBE();
@@ -153,8 +146,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 			this.chkFreitag = new DevExpress.XtraEditors.CheckEdit();
 			this.chkSamstag = new DevExpress.XtraEditors.CheckEdit();
 			this.chkSonntag = new DevExpress.XtraEditors.CheckEdit();
-			this.chkAlleNTage = new DevExpress.XtraEditors.CheckEdit();
-			this.txtTage = new DevExpress.XtraEditors.TextEdit();
 			this.btnOK = new DevExpress.XtraEditors.SimpleButton();
 			this.btnAbbruch = new DevExpress.XtraEditors.SimpleButton();
 			this.SuspendLayout();
@@ -292,17 +283,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 			this.chkSonntag.Name = "chkSonntag";
 			this.chkSonntag.Properties.Caption = resources.GetString("chkSonntag.Properties.Caption");
 			// 
-			// chkAlleNTage
-			// 
-			resources.ApplyResources(this.chkAlleNTage, "chkAlleNTage");
-			this.chkAlleNTage.Name = "chkAlleNTage";
-			this.chkAlleNTage.Properties.Caption = resources.GetString("chkAlleNTage.Properties.Caption");
-			// 
-			// txtTage
-			// 
-			resources.ApplyResources(this.txtTage, "txtTage");
-			this.txtTage.Name = "txtTage";
-			// 
 			// btnOK
 			// 
 			resources.ApplyResources(this.btnOK, "btnOK");
@@ -343,8 +323,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 			this.Controls.Add(this.chkFreitag);
 			this.Controls.Add(this.chkSamstag);
 			this.Controls.Add(this.chkSonntag);
-			this.Controls.Add(this.chkAlleNTage);
-			this.Controls.Add(this.txtTage);
 			this.Controls.Add(this.btnOK);
 			this.Controls.Add(this.btnAbbruch);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

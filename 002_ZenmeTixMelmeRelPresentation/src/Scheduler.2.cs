@@ -479,6 +479,12 @@ namespace ZenmeTix.MelmeRel.Presentation
 
 			scScheduler.Views.MonthView.DateTimeScrollbarVisible = _scheduleBE.SETTINGS.ActiveScheduleMonth.DateTimeScrollBar;
 			btnDatumZeitRollbalkenMonat.Checked = _scheduleBE.SETTINGS.ActiveScheduleMonth.DateTimeScrollBar;
+			scScheduler.Views.MonthView.WeekCount = _scheduleBE.SETTINGS.ActiveScheduleMonth.NumberWeeks;
+			btnAnzahlWochenMonat.EditValue = _scheduleBE.SETTINGS.ActiveScheduleMonth.NumberWeeks;
+			scScheduler.Views.MonthView.CompressWeekend = _scheduleBE.SETTINGS.ActiveScheduleMonth.ShortWeekend;
+			btnVerkuerztesWochenendeMonat.Checked = _scheduleBE.SETTINGS.ActiveScheduleMonth.ShortWeekend;
+			scScheduler.Views.MonthView.ShowWeekend = _scheduleBE.SETTINGS.ActiveScheduleMonth.Weekend;
+			btnWochenendeMonat.Checked = _scheduleBE.SETTINGS.ActiveScheduleMonth.Weekend;
 			if (_scheduleBE.SETTINGS.ActiveScheduleMonth.Navigator)
 			{
 				scScheduler.Views.MonthView.NavigationButtonVisibility = DevExpress.XtraScheduler.NavigationButtonVisibility.Always;

@@ -107,6 +107,9 @@ namespace ZenmeTix.MelmeRel.Presentation
             _scheduleBE.SETTINGS.ActiveScheduleWorkingWeek.NumberRessources = scScheduler.Views.WorkWeekView.ResourcesPerPage;
 
             _scheduleBE.SETTINGS.ActiveScheduleMonth.DateTimeScrollBar = scScheduler.Views.MonthView.DateTimeScrollbarVisible;
+            _scheduleBE.SETTINGS.ActiveScheduleMonth.NumberWeeks = scScheduler.Views.MonthView.WeekCount;
+            _scheduleBE.SETTINGS.ActiveScheduleMonth.ShortWeekend = scScheduler.Views.MonthView.CompressWeekend;
+            _scheduleBE.SETTINGS.ActiveScheduleMonth.Weekend = scScheduler.Views.MonthView.ShowWeekend;
             if (scScheduler.Views.MonthView.NavigationButtonVisibility == NavigationButtonVisibility.Always)
             {
                 _scheduleBE.SETTINGS.ActiveScheduleMonth.Navigator = true;

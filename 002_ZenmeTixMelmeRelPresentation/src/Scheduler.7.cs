@@ -10,12 +10,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraScheduler.Services;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraScheduler.Internal;
-#if UNUSED_IMPORTS // JVHelper is a class, not a namespace; BusinessLayer and JVSetting exist nowhere
+#if UNUSED_IMPORTS // JVHelper is a class, not a namespace
 using ZenmeTix.MelmeRel.Common.JVHelper;
+#endif
 using ZenmeTix.MelmeRel.BusinessLayer.BO;
 using ZenmeTix.MelmeRel.BusinessLayer.Data;
 using ZenmeTix.MelmeRel.Common.JVSetting;
-#endif
 
 namespace ZenmeTix.MelmeRel.Presentation
 {

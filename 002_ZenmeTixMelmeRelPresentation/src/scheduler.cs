@@ -14,15 +14,15 @@ namespace ZenmeTix.MelmeRel.Presentation
     using DevExpress.XtraBars;
     using DevExpress.XtraTab;
 
-#if UNUSED_IMPORTS // nothing is used from these; BusinessLibrary, the aliases' target, exists nowhere
     using JVSBox.Localization;
     using JVSBox.BusinessLib;
     using JVSBox.XPObjects;
 
+#if UNUSED_IMPORTS // the aliases' target types exist nowhere
     using BeSchedule = ZenmeTix.MelmeRel.BusinessLibrary.Schedule;
     using Co = ZenmeTix.MelmeRel.BusinessLibrary.Constants;
-    using ZenmeTix.MelmeRel.BusinessLibrary;
 #endif
+    using ZenmeTix.MelmeRel.BusinessLibrary;
 
     using DevExpress.XtraScheduler.Localization;
     

@@ -202,7 +202,7 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
             XMLNode.InnerText = m_ScheduleDay.StartVisibleTime.ToString();
             ScheduleDay.AppendChild(XMLNode);
 
-            XMLNode = newDoc.CreateNode(XmlNodeType.Element, "AreyEveryDay", "");
+            XMLNode = newDoc.CreateNode(XmlNodeType.Element, "AreaEveryDay", "");
             XMLNode.InnerText = m_ScheduleDay.AreaEveryDay.ToString();
             ScheduleDay.AppendChild(XMLNode);
 

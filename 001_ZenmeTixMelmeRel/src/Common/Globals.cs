@@ -32,11 +32,13 @@ namespace ZenmeTix.MelmeRel.Common
         public static int ErfassStatus { get; set; }
 
         /// <summary>
-        /// Two-letter culture of the program; "de" selects the German seed data.
+        /// Two-letter language of the user's culture (under Mono it follows LANG); "de" selects the
+        /// German seed data. The invariant culture (LANG=C) has no language and counts as "en".
         /// </summary>
         public static string GetCulture()
         {
-            return "en";
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentUICulture;
+            return culture.Equals(System.Globalization.CultureInfo.InvariantCulture) ? "en" : culture.TwoLetterISOLanguageName;
         }
 
         /// <summary>

@@ -226,14 +226,22 @@ namespace DevExpress.XtraBars
     public class BarEditItem : BarItem
     {
         readonly List<BaseEdit> _editors = new List<BaseEdit>();
+        readonly List<ToolStripControlHost> _hosts = new List<ToolStripControlHost>();
         RepositoryItem _edit;
         object _editValue;
         bool _syncing;
 
+        /// <summary>Views made while the item had no Edit (a link added before it was set) get its editor now.</summary>
         public RepositoryItem Edit
         {
             get => _edit;
-            set { _edit = value; if (value != null) value.Changed += (s, e) => ShowValue(); }
+            set
+            {
+                _edit = value;
+                if (value == null) return;
+                value.Changed += (s, e) => ShowValue();
+                foreach (var host in _hosts) if (host.Control.Controls.Count == 1) AddEditor(host);
+            }
         }
         public int EditHeight { get; set; }
         public int Width { get; set; } = 100;
@@ -258,19 +266,26 @@ namespace DevExpress.XtraBars
             _syncing = false;
         }
 
-        protected override ToolStripItem NewView(bool inMenu)
+        void AddEditor(ToolStripControlHost host)
         {
-            if (Edit == null) return new ToolStripLabel();
             BaseEdit editor = Edit.CreateEditor();
             editor.Size = new Size(Width, EditHeight > 0 ? EditHeight : editor.Height);
             editor.EditValue = _editValue;
             editor.EditValueChanged += (s, e) => { if (!_syncing) EditValue = editor.EditValue; };
             _editors.Add(editor);
+            host.Control.Controls.Add(editor);
+        }
+
+        protected override ToolStripItem NewView(bool inMenu)
+        {
             var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
             panel.Controls.Add(new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(0, 4, 2, 0) });
-            panel.Controls.Add(editor);
             var host = new ToolStripControlHost(panel);
             GC.SuppressFinalize(host); // Mono's finalizer lays out the label on the finalizer thread, where GDI+ throws
+            // Mono's host keeps its first size: it follows the caption and the editor.
+            panel.Layout += (s, e) => host.Size = panel.GetPreferredSize(Size.Empty);
+            _hosts.Add(host);
+            if (Edit != null) AddEditor(host);
             return host;
         }
 
@@ -281,17 +296,41 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A context menu of its links; CloseUp is raised when it closes.</summary>
+    /// <summary>
+    /// A context menu of its links; CloseUp is raised when it closes, after the clicked item's handlers. An item with
+    /// CloseSubMenuOnClick false leaves it open.
+    /// </summary>
     public class PopupMenu : Component, ISupportInitialize
     {
         internal readonly ContextMenuStrip Menu = new ContextMenuStrip();
+        bool _closedByClick;
 
         public PopupMenu() : this(null) { }
         public PopupMenu(IContainer container)
         {
             container?.Add(this);
-            ItemLinks = new BarItemLinkCollection(item => Menu.Items.Add(item.CreateView(true)));
-            Menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            ItemLinks = new BarItemLinkCollection(item =>
+            {
+                ToolStripItem view = item.CreateView(true);
+                // After the item's own handlers (Mono closes the menu before an item's Click).
+                view.Click += (s, e) =>
+                {
+                    if (!_closedByClick) return;
+                    _closedByClick = false;
+                    if ((item as BarButtonItem)?.CloseSubMenuOnClick ?? (item as BarCheckItem)?.CloseSubMenuOnClick ?? true) CloseUp?.Invoke(this, EventArgs.Empty);
+                    else Menu.BeginInvoke((MethodInvoker)delegate
+                    {
+                        if (Menu.OwnerItem is ToolStripDropDownItem owner) owner.ShowDropDown();
+                        else Menu.Show(Menu.Location);
+                    });
+                };
+                Menu.Items.Add(view);
+            });
+            Menu.Closed += (s, e) =>
+            {
+                _closedByClick = e.CloseReason == ToolStripDropDownCloseReason.ItemClicked;
+                if (!_closedByClick) CloseUp?.Invoke(this, EventArgs.Empty);
+            };
         }
 
         public BarItemLinkCollection ItemLinks { get; }

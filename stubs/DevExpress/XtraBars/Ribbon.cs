@@ -19,7 +19,13 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroup()
         {
             View.Controls.Add(_strip);
-            ItemLinks = new BarItemLinkCollection(item => _strip.Items.Add(item.CreateView(false)));
+            ItemLinks = new BarItemLinkCollection(item =>
+            {
+                ToolStripItem view = item.CreateView(false);
+                _strip.Items.Add(view);
+                // Mono's ToolStrip keeps the height of a button row: a taller item (an edit with EditHeight) makes it taller.
+                _strip.MinimumSize = new Size(0, Math.Max(_strip.MinimumSize.Height, view.GetPreferredSize(Size.Empty).Height + _strip.Padding.Vertical));
+            });
         }
 
         public BarItemLinkCollection ItemLinks { get; }
@@ -33,11 +39,11 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPage : Component
     {
         internal readonly TabPage View = new TabPage();
-        readonly FlowLayoutPanel _groups = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
+        internal readonly FlowLayoutPanel GroupsPanel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
 
         public RibbonPage()
         {
-            View.Controls.Add(_groups);
+            View.Controls.Add(GroupsPanel);
             Groups = new RibbonPageGroupCollection(this);
         }
 
@@ -49,7 +55,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             readonly RibbonPage _page;
             internal RibbonPageGroupCollection(RibbonPage page) { _page = page; }
-            public new void Add(RibbonPageGroup group) { base.Add(group); _page._groups.Controls.Add(group.View); }
+            public new void Add(RibbonPageGroup group) { base.Add(group); _page.GroupsPanel.Controls.Add(group.View); }
             public new void AddRange(IEnumerable<RibbonPageGroup> groups) { foreach (var group in groups) Add(group); }
         }
     }
@@ -81,6 +87,16 @@ namespace DevExpress.XtraBars.Ribbon
 
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>Grows to show the tallest page's groups whole, above the page's scroll bar.</summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            int missing = 0;
+            foreach (var page in Pages)
+                missing = Math.Max(missing, page.GroupsPanel.GetPreferredSize(Size.Empty).Height + SystemInformation.HorizontalScrollBarHeight - _tabs.DisplayRectangle.Height);
+            Height += missing;
+        }
 
         public class RibbonPageCollection : List<RibbonPage>
         {

@@ -135,7 +135,8 @@ namespace DevExpress.XtraEditors
         public TimeEdit() : this(new RepositoryItemTimeEdit()) { }
         internal TimeEdit(RepositoryItemTimeEdit properties) : base(properties) { }
         public new RepositoryItemTimeEdit Properties => (RepositoryItemTimeEdit)base.Properties;
-        protected override object ParseText(string text) => DateTime.TryParse(text, out DateTime d) ? (object)d : text;
+        // As behind the real edit's time mask: an empty entry is null, a text that is no time is not taken.
+        protected override object ParseText(string text) => text.Trim().Length == 0 ? null : DateTime.TryParse(text, out DateTime d) ? (object)d : EditValue;
         protected override string FormatValue(object value) => value is DateTime d ? d.ToShortTimeString() : base.FormatValue(value);
     }
 
@@ -144,7 +145,8 @@ namespace DevExpress.XtraEditors
         public SpinEdit() : this(new RepositoryItemSpinEdit()) { }
         internal SpinEdit(RepositoryItemSpinEdit properties) : base(properties) { }
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
-        protected override object ParseText(string text) => decimal.TryParse(text, out decimal d) ? (object)d : text;
+        // As the real spin edit: an empty entry is null, a text that is no number is not taken.
+        protected override object ParseText(string text) => text.Trim().Length == 0 ? null : decimal.TryParse(text, out decimal d) ? (object)d : EditValue;
     }
 
     public class CheckEdit : BaseEdit
@@ -238,7 +240,7 @@ namespace DevExpress.XtraEditors
 
     public class RadioGroup : BaseEdit
     {
-        readonly FlowLayoutPanel _panel = new FlowLayoutPanel { Dock = DockStyle.Fill };
+        readonly TableLayoutPanel _panel = new TableLayoutPanel { Dock = DockStyle.Fill };
         int _selected = -1;
         bool _building;
 
@@ -246,7 +248,8 @@ namespace DevExpress.XtraEditors
         internal RadioGroup(RepositoryItemRadioGroup properties) : base(properties)
         {
             Controls.Add(_panel);
-            _panel.Resize += (s, e) => SizeButtons();
+            // Wide enough for every item (Mono measures a button smaller before it is shown).
+            _panel.Layout += (s, e) => Width = Math.Max(Width, _panel.GetPreferredSize(Size.Empty).Width);
         }
 
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
@@ -282,21 +285,16 @@ namespace DevExpress.XtraEditors
         {
             _building = true;
             _panel.Controls.Clear();
+            // Columns as set, or all items in one row.
+            _panel.ColumnCount = Math.Max(1, Properties.Columns > 0 ? Properties.Columns : Properties.Items.Count);
             for (int i = 0; i < Properties.Items.Count; i++)
             {
                 int index = i;
-                var button = new RadioButton { Text = Properties.Items[i].ToString(), Checked = i == _selected, AutoSize = Properties.Columns <= 0 };
+                var button = new RadioButton { Text = Properties.Items[i].ToString(), Checked = i == _selected, AutoSize = true };
                 button.CheckedChanged += (s, e) => { if (!_building && button.Checked) Select(index, true); };
                 _panel.Controls.Add(button);
             }
             _building = false;
-            SizeButtons();
-        }
-
-        void SizeButtons()
-        {
-            if (Properties.Columns <= 0) return;
-            foreach (Control c in _panel.Controls) c.Width = Math.Max(40, _panel.ClientSize.Width / Properties.Columns - 8);
         }
     }
 

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -346,6 +347,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         GridControl _gridControl;
         DataGridView _grid;
+        CurrencyManager _manager;
         IList _list;
         int _focused;
         bool _building;
@@ -406,7 +408,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < DataRowCount;
 
         public object GetRow(int rowHandle) => IsDataRow(rowHandle) ? _list[rowHandle] : null;
-        public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
 
         static PropertyDescriptor Field(object row, string fieldName) => row == null ? null : TypeDescriptor.GetProperties(row).Find(fieldName, true);
@@ -496,12 +497,32 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             grid.RowHeadersVisible = OptionsView.ShowIndicator;
             grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            CurrencyManager manager = grid.BindingContext != null && dataSource != null ? grid.BindingContext[dataSource] as CurrencyManager : null;
+            if (manager != _manager)
+            {
+                if (_manager != null) _manager.ListChanged -= Manager_ListChanged;
+                _manager = manager;
+                // Subscribed before the DataGridView binds, so it runs first.
+                if (manager != null) manager.ListChanged += Manager_ListChanged;
+            }
             // Bound only once it has a binding context, or the DataGridView follows the list's position without rows.
             grid.DataSource = grid.BindingContext != null ? dataSource : null;
             _focused = focused;
             if (IsDataRow(focused) && focused < grid.Rows.Count && FirstVisibleColumn() >= 0)
                 grid.CurrentCell = grid.Rows[focused].Cells[grid.CurrentCell?.ColumnIndex ?? FirstVisibleColumn()];
             _building = false;
+        }
+
+        static readonly FieldInfo ListPosition = typeof(CurrencyManager).GetField("listposition", BindingFlags.Instance | BindingFlags.NonPublic);
+
+        /// <summary>
+        /// A BindingSource given a shorter list tells its listeners before it moves its position into it, and Mono's
+        /// DataGridView then moves to the old position and throws; the position is put on the last row first (without
+        /// events: the old row no longer exists to end its edit).
+        /// </summary>
+        void Manager_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (_manager.Position >= _manager.Count) ListPosition?.SetValue(_manager, _manager.Count - 1);
         }
 
         void Grid_CurrentCellChanged(object sender, EventArgs e)
@@ -543,6 +564,5 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; set; }
         public int RowHandle { get; set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; set; }
-        public bool InRow => RowHandle >= 0;
     }
 }
