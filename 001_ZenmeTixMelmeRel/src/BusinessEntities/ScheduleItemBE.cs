@@ -37,7 +37,7 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
         internal string m_RESNAME;
 
         /// <summary>
-        /// One instance shared by every caller of Create and Empty, so state written through one
+        /// One instance shared by every caller of Empty, so state written through one
         /// reference is seen through all others.
         /// </summary>
         private static ScheduleItemBE _scheduleItemBE;
@@ -47,24 +47,20 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
         }
 
         /// <summary>
-        /// Returns the shared instance, building it only on first use; repeated calls hand back the
-        /// same object with whatever values it already holds.
+        /// Returns a new instance on every call, so values written for one item never reach
+        /// another.
         /// </summary>
         public static ScheduleItemBE Create
         {
             get
             {
-            if (_scheduleItemBE == null)
-            {
-                _scheduleItemBE = new ScheduleItemBE();
-            }
-            return _scheduleItemBE;
+            return new ScheduleItemBE();
             }
         }
 
         /// <summary>
-        /// Always replaces the shared instance with a fresh one, so later Create calls see the
-        /// blank object; references taken earlier keep the old values.
+        /// Always replaces the shared instance with a fresh one; references taken earlier keep
+        /// the old values.
         /// </summary>
         public static ScheduleItemBE Empty
         {
