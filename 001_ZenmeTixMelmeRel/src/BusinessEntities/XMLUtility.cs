@@ -57,8 +57,8 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
 			{
 				DataRow row = table.Rows[i];
 
-				// The bound is Count-1, so the last column of each row is never written out.
-				for(int j=0; j<table.Columns.Count-1; j++)
+				// Every column of each row is written out.
+				for(int j=0; j<table.Columns.Count; j++)
 				{
 					XmlElement fieldEl = doc.CreateElement("field");
 					rootTable.AppendChild(fieldEl);
