@@ -11,8 +11,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 	public class AccountDA
 	{
 		/// <summary>
-		/// One instance is shared by every LoadAccountByID call on this adapter, so each load
-		/// overwrites the object handed out by the previous one.
+		/// Holds the object returned by the most recent LoadAccountByID call; each load starts
+		/// from a fresh instance.
 		/// </summary>
 		private ZenmeTix.MelmeRel.BusinessEntities.AccountBE _accountBE;
 		
@@ -73,6 +73,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			FbConnection conn = new FbConnection(ZenmeTix.MelmeRel.DataAdapter.Common.ConnectionString);
 			string sqlCmd;
 			DataSet ds = new DataSet();
+			_accountBE = new ZenmeTix.MelmeRel.BusinessEntities.AccountBE();
 			
 			try
 			{
@@ -86,8 +87,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 				FbDataAdapter da = new FbDataAdapter(cmd);
 				da.Fill(ds, "Account");
 				
-				// When no row matches, the shared object keeps whatever values an earlier load
-				// left in it, or stays empty on first use.
+				// When no row matches, the returned object stays empty.
 				if (ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
 				{
 					FillAccountObject(ds);
@@ -128,8 +128,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 		}
 
 		/// <summary>
-		/// Rewrites every column of the row matching ACCID and always returns true, even when the
-		/// handler caught a database error or no row matched.
+		/// Rewrites every column of the row matching ACCID. Returns true even when no row matched,
+		/// false when the handler caught a database error.
 		/// </summary>
 		public bool UpdateAccount(ZenmeTix.MelmeRel.BusinessEntities.AccountBE accountBE)
 		{
@@ -179,6 +179,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 
 			finally
@@ -240,6 +241,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 			finally
 			{
@@ -276,6 +278,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException ex)
 			{
 				Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+				return false;
 			}
 			finally
 			{
