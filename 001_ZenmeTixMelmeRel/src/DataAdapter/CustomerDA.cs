@@ -252,7 +252,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
-
+                return false;
 
             }
             finally
@@ -374,7 +374,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
-
+                return false;
 
             }
             finally
@@ -418,7 +418,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
-
+                return false;
             }
             finally
             {
