@@ -62,14 +62,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // here keeps the next row from adding a second set after the first.
                     cmdPrios.ExecuteNonQuery(); cmdPrios.Parameters.Clear();
                 }
+                tranPrios.Commit();
             }
             catch (FbException dbEx)
             {
+                tranPrios.Rollback();
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
             }
             finally
             {
-                tranPrios.Commit();
                 cmdPrios.Dispose(); conPrios.Close();
             }
         }//InitPriosToDo
@@ -118,14 +119,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // each pass.
                     cmdPrios.ExecuteNonQuery(); cmdPrios.Parameters.Clear();
                 }
+                tranPrios.Commit();
             }
             catch (FbException dbEx)
             {
+                tranPrios.Rollback();
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
             }
             finally
             {
-                tranPrios.Commit();
                 cmdPrios.Dispose(); conPrios.Close();
             }
         }//InitTypesPin
