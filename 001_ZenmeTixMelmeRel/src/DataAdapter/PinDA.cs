@@ -12,7 +12,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         private PinBE _pinBE;
 
         /// <summary>
-        /// A single PinBE is created per adapter and reused by LoadPinByID.
+        /// LoadPinByID replaces this PinBE with a new one on every call.
         /// </summary>
         public PinDA()
         {
@@ -61,9 +61,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         }
 
         /// <summary>
-        /// Loads one pin into the shared _pinBE instance and returns that instance. Every call on
-        /// this adapter returns the same object, and columns that are NULL keep whatever value an
-        /// earlier call left there.
+        /// Loads one pin into a new _pinBE instance and returns that instance. When no row
+        /// matches, its PINID stays empty, and columns that are NULL keep the defaults.
         /// </summary>
         public PinBE LoadPinByID(string strPinID)
         {
@@ -71,6 +70,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             String sqlCmd;
             DataSet ds = new DataSet();
             FbCommand comm = new FbCommand();
+            _pinBE = new PinBE();
+            _pinBE.PINID = "";
 
             try
             {
@@ -87,9 +88,9 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 FbDataAdapter da = new FbDataAdapter(comm);
                 da.Fill(ds, "Pin");
 
-                // Fill creates the "Pin" table even when no rows match, so this check does not
-                // guarantee that a row exists.
-                if (ds.Tables.Count == 1)
+                // Fill creates the "Pin" table even when no rows match, so the row count is
+                // checked as well.
+                if (ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
                 {
                     FillPinObject(ds);
                 }
