@@ -16,7 +16,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
      public class RessourceDA
      {
           /// <summary>
-          /// LoadRessourceByID and LoadRessourceBySchedID fill and return this one instance. Every
+          /// LoadRessourceByID and LoadRessourceBySchedID fill and return this one instance. Except
+          /// when a load finds no single row and replaces it with a new, empty one, every
           /// call on the same RessourceDA returns the same object, so a caller that keeps the
           /// result will see it change on the next load.
           /// </summary>
@@ -145,11 +146,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     da.Fill(ds, "Ressource");
 
                     // The entity is filled only when exactly one row matches. With zero or several
-                    // rows the shared _ressourceBE is returned as it already was: empty on a fresh
-                    // RessourceDA, or holding the previously loaded resource.
+                    // rows a new, empty RessourceBE is returned.
                     if (ds.Tables[0].Rows.Count == 1)
                     {
                          FillRessourceObject(ds);
+                    }
+                    else
+                    {
+                         _ressourceBE = new RessourceBE();
                     }
 
                }
@@ -188,11 +192,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                
                     da.Fill(ds, "Ressource");
 
-                    // Same one-row rule as LoadRessourceByID: otherwise the shared entity is
-                    // returned unchanged.
+                    // Same one-row rule as LoadRessourceByID: otherwise a new, empty
+                    // RessourceBE is returned.
                     if (ds.Tables[0].Rows.Count == 1)
                     {
                          FillRessourceObject(ds);
+                    }
+                    else
+                    {
+                         _ressourceBE = new RessourceBE();
                     }
 
                }
@@ -647,8 +655,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
           /// <summary>
           /// Copies the first row into the shared _ressourceBE. Text columns become empty strings
-          /// when NULL. Nullable non-text columns are assigned only when not NULL, so a NULL leaves
-          /// the value that the field already held, possibly from an earlier load on this instance.
+          /// when NULL. Nullable date, number and flag columns that are NULL are set to
+          /// DateTime.MinValue or zero; only RESSCHEDID keeps the value the field already held.
           /// </summary>
           private void FillRessourceObject(DataSet ds)
           {
@@ -712,94 +720,116 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                _ressourceBE.DELID = dr["DELID"].ToString();
                _ressourceBE.NOTE = dr["NOTE"].ToString();
 
+               _ressourceBE.DTFIELD1 = DateTime.MinValue;
                if (!dr.IsNull("DTFIELD1"))
                {
                     _ressourceBE.DTFIELD1 = Convert.ToDateTime(dr["DTFIELD1"]);
                }
+               _ressourceBE.DTFIELD2 = DateTime.MinValue;
                if (!dr.IsNull("DTFIELD2"))
                {
                     _ressourceBE.DTFIELD2 = Convert.ToDateTime(dr["DTFIELD2"]);
                }
+               _ressourceBE.DTFIELD3 = DateTime.MinValue;
                if (!dr.IsNull("DTFIELD3"))
                {
                     _ressourceBE.DTFIELD3 = Convert.ToDateTime(dr["DTFIELD3"]);
                }
+               _ressourceBE.DTFIELD4 = DateTime.MinValue;
                if (!dr.IsNull("DTFIELD4"))
                {
                     _ressourceBE.DTFIELD4 = Convert.ToDateTime(dr["DTFIELD4"]);
                }
+               _ressourceBE.DTFIELD5 = DateTime.MinValue;
                if (!dr.IsNull("DTFIELD5"))
                {
                     _ressourceBE.DTFIELD5 = Convert.ToDateTime(dr["DTFIELD5"]);
                }
+               _ressourceBE.DBLFIELD1 = 0;
                if (!dr.IsNull("DBLFIELD1"))
                {
                     _ressourceBE.DBLFIELD1 = Convert.ToDouble(dr["DBLFIELD1"]);
                }
+               _ressourceBE.DBLFIELD2 = 0;
                if (!dr.IsNull("DBLFIELD2"))
                {
                     _ressourceBE.DBLFIELD2 = Convert.ToDouble(dr["DBLFIELD2"]);
                }
+               _ressourceBE.DBLFIELD3 = 0;
                if (!dr.IsNull("DBLFIELD3"))
                {
                     _ressourceBE.DBLFIELD3 = Convert.ToDouble(dr["DBLFIELD3"]);
                }
+               _ressourceBE.DBLFIELD4 = 0;
                if (!dr.IsNull("DBLFIELD4"))
                {
                     _ressourceBE.DBLFIELD4 = Convert.ToDouble(dr["DBLFIELD4"]);
                }
+               _ressourceBE.DBLFIELD5 = 0;
                if (!dr.IsNull("DBLFIELD5"))
                {
                     _ressourceBE.DBLFIELD5 = Convert.ToDouble(dr["DBLFIELD5"]);
                }
+               _ressourceBE.INTFIELD1 = 0;
                if (!dr.IsNull("INTFIELD1"))
                {
                     _ressourceBE.INTFIELD1 = Convert.ToInt32(dr["INTFIELD1"]);
                }
+               _ressourceBE.INTFIELD2 = 0;
                if (!dr.IsNull("INTFIELD2"))
                {
                     _ressourceBE.INTFIELD2 = Convert.ToInt32(dr["INTFIELD2"]);
                }
+               _ressourceBE.INTFIELD3 = 0;
                if (!dr.IsNull("INTFIELD3"))
                {
                     _ressourceBE.INTFIELD3 = Convert.ToInt32(dr["INTFIELD3"]);
                }
+               _ressourceBE.INTFIELD4 = 0;
                if (!dr.IsNull("INTFIELD4"))
                {
                     _ressourceBE.INTFIELD4 = Convert.ToInt32(dr["INTFIELD4"]);
                }
+               _ressourceBE.INTFIELD5 = 0;
                if (!dr.IsNull("INTFIELD5"))
                {
                     _ressourceBE.INTFIELD5 = Convert.ToInt32(dr["INTFIELD5"]);
                }
                // The BLN fields are read as integers, not as bool, to match the Int32 columns used
                // in CreateEmptyRessourceTable.
+               _ressourceBE.BLNFIELD1 = 0;
                if (!dr.IsNull("BLNFIELD1"))
                {
                     _ressourceBE.BLNFIELD1 = Convert.ToInt32(dr["BLNFIELD1"]);
                }
+               _ressourceBE.BLNFIELD2 = 0;
                if (!dr.IsNull("BLNFIELD2"))
                {
                     _ressourceBE.BLNFIELD2 = Convert.ToInt32(dr["BLNFIELD2"]);
                }
+               _ressourceBE.BLNFIELD3 = 0;
                if (!dr.IsNull("BLNFIELD3"))
                {
                     _ressourceBE.BLNFIELD3 = Convert.ToInt32(dr["BLNFIELD3"]);
                }
+               _ressourceBE.BLNFIELD4 = 0;
                if (!dr.IsNull("BLNFIELD4"))
                {
                     _ressourceBE.BLNFIELD4 = Convert.ToInt32(dr["BLNFIELD4"]);
                }
+               _ressourceBE.BLNFIELD5 = 0;
                if (!dr.IsNull("BLNFIELD5"))
                {
                     _ressourceBE.BLNFIELD5 = Convert.ToInt32(dr["BLNFIELD5"]);
                }
-               // CREDATE and MODDATE follow the same NULL rule as the other dates. A NULL keeps
-               // the entity's previous value.
+               // CREDATE and MODDATE follow the same NULL rule as the other dates. A NULL sets
+               // them to DateTime.MinValue.
+               _ressourceBE.CREDATE = DateTime.MinValue;
                if (!dr.IsNull("CREDATE"))
                {
                     _ressourceBE.CREDATE = Convert.ToDateTime(dr["CREDATE"]);
                }
+               _ressourceBE.MODDATE = DateTime.MinValue;
                if (!dr.IsNull("MODDATE"))
                {
                     _ressourceBE.MODDATE = Convert.ToDateTime(dr["MODDATE"]);
