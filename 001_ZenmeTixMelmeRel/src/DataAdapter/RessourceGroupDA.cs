@@ -974,8 +974,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                                 _ressourceGroupBE.RESSOURCEMAPBE.m_MAPBLNFIELD5 = ressourceHandler.GetString("MAPBLNFIELD5");
 
                                 // These come from the same resources as the captions.
-                                // getMappingXML also writes PICTURE and COLOR from the resources
-                                // and not from the map.
+                                // getMappingXML then writes PICTURE and COLOR from the map.
                                 _ressourceGroupBE.RESSOURCEMAPBE.m_PICTURE = ressourceHandler.GetString("PICTURE");
                                 _ressourceGroupBE.RESSOURCEMAPBE.m_COLOR = ressourceHandler.GetString("COLOR");
 
@@ -1187,14 +1186,12 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             node.InnerText = ressourceGroupBE.RESSOURCEMAPBE.m_MAPBLNFIELD5.ToString();
             bula.AppendChild(node);
 
-            // PICTURE and COLOR are always written from the resource strings, not from
-            // RESSOURCEMAPBE. A value loaded from stored settings is replaced by the resource
-            // value on the next save.
+            // PICTURE and COLOR are written from RESSOURCEMAPBE like the other fields.
             node = oDoc.CreateNode(XmlNodeType.Element, "PICTURE", "");
-            node.InnerText = ressourceHandler.GetString("PICTURE");
+            node.InnerText = ressourceGroupBE.RESSOURCEMAPBE.m_PICTURE;
             bula.AppendChild(node);
             node = oDoc.CreateNode(XmlNodeType.Element, "COLOR", "");
-            node.InnerText = ressourceHandler.GetString("COLOR");
+            node.InnerText = ressourceGroupBE.RESSOURCEMAPBE.m_COLOR;
             bula.AppendChild(node);
 
             // bool.ToString yields "True" or "False", the form Convert.ToBoolean reads back in
