@@ -13,8 +13,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 	{
 		#region Containers
 		/// <summary>
-		/// One entity instance per adapter. Both Load methods fill and return this same object, so
-		/// a second load overwrites the fields of the object handed out earlier.
+		/// Entity instance handed out by the Load methods; each call starts a new one.
 		/// </summary>
 		private RessourceTypeBE				_ressourceTypeBE;
 		private ResourceHandler				ressourceHandler = new ResourceHandler(typeof(ResourceHandler), "Common.Resources");
@@ -98,13 +97,13 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 				dbCmd.CommandText = strSelect;
 				dbCmd.Parameters.AddWithValue("@RESTYP", strRessourceTypeID);
 				dbCmd.Connection = oConnection;
+				_ressourceTypeBE = new RessourceTypeBE ();
 
 				FbDataAdapter da = new FbDataAdapter (dbCmd);
 				da.Fill (ds, "RessourceType");
 
-				// Only the first row is copied. With no match, the entity keeps its earlier
-				// values: either the defaults from construction or the data from the previous
-				// load.
+				// Only the first row is copied. With no match, the new entity keeps its
+				// defaults from construction.
 				if (ds.Tables.Count == 1 && ds.Tables[0].Rows.Count > 0)
 				{
 					FillRessourceTypeObject (ds);
@@ -143,6 +142,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 				dbCmd.CommandText = strSelect;
 				dbCmd.Parameters.AddWithValue("@TYPEID", intRessourceTypeTypeID);
 				dbCmd.Connection = oConnection;
+				_ressourceTypeBE = new RessourceTypeBE ();
 
 				FbDataAdapter		da = new FbDataAdapter (dbCmd);
 				da.Fill (ds, "RessourceType");
@@ -246,13 +246,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException fbEx)
 			{
 				Common.HandleDatabaseError (fbEx, fbEx.Message, fbEx.StackTrace);
+				return false;
 			}
 			finally
 			{
 				dbCmd.Dispose();
 				oConnection.Close();
 			}
-			// Returns true whether or not a row matched and whether or not an error was handled.
+			// Returns true whether or not a row matched; false when a database error was handled.
 			return true;
 		}
 
@@ -309,6 +310,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException fbEx)
 			{
 				Common.HandleDatabaseError (fbEx, fbEx.Message, fbEx.StackTrace);
+				return false;
 			}
 			finally
 			{
@@ -347,6 +349,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 			catch (FbException fbEx)
 			{
 				Common.HandleDatabaseError (fbEx, fbEx.Message, fbEx.StackTrace);
+				return false;
 			}
 			finally
 			{
