@@ -153,7 +153,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             ds.Tables.Add("Schedule");
             ds.Tables["Schedule"].Columns.Add("SCHEDID", System.Type.GetType("System.String"));
             ds.Tables["Schedule"].Columns.Add("RESGRPID", System.Type.GetType("System.String"));
-            ds.Tables["Schedule"].Columns.Add("NAMED", System.Type.GetType("System.String"));
+            ds.Tables["Schedule"].Columns.Add("NAME", System.Type.GetType("System.String"));
             ds.Tables["Schedule"].Columns.Add("DESCRIPTION", System.Type.GetType("System.String"));
             ds.Tables["Schedule"].Columns.Add("CREDATE", System.Type.GetType("System.DateTime"));
             ds.Tables["Schedule"].Columns.Add("CREUSER", System.Type.GetType("System.String"));
@@ -479,10 +479,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 _scheduleBE.NOTE = dr["NOTE"].ToString();
                 _scheduleBE.DELID = dr["DELID"].ToString();
 
-                // Settings are read while the row is still being copied. With empty settings, this
-                // call also writes the schedule back to the database.
-                FillSettings(dr["SETTINGS"].ToString());
-
                 //Felder mit primitiven Datentypen (DateTime)
                 if (!dr.IsNull("CREDATE"))
                 {
@@ -493,6 +489,10 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 {
                     _scheduleBE.MODDATE = Convert.ToDateTime(dr["MODDATE"]);
                 }
+
+                // Settings are read after the other fields are copied. With empty settings, this
+                // call also writes the schedule back to the database.
+                FillSettings(dr["SETTINGS"].ToString());
             }
             else
             {
