@@ -190,7 +190,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 myCommand.Dispose();
                 connection.Close();
             }
-            return true;
+            return false;
         }
 
         public bool InsertScheduleItem(ScheduleItemBE scheduleItemBE)
@@ -272,7 +272,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 myCommand.Dispose();
                 connection.Close();
             }
-            return true;
+            return false;
         }
 
         public bool DeleteScheduleItem(string strID)
@@ -310,7 +310,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 myCommand.Dispose();
                 connection.Close();
             }
-            return true;
+            return false;
         }
 
         public bool DeleteScheduleItemsOfRessource(int intRESID)
@@ -348,7 +348,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 myCommand.Dispose();
                 connection.Close();
             }
-            return true;
+            return false;
         }
 
         private void FillScheduleItemObject(System.Data.DataSet ds)
