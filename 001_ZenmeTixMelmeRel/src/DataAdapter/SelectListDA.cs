@@ -11,9 +11,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 	public class SelectListDA
 	{
 		/// <summary>
-		/// One instance shared by every LoadSingleSelectListByID call on this adapter, so a lookup
-		/// that finds no row returns the fields left from the previous hit, or an empty entity on
-		/// the first call.
+		/// Replaced with a new instance on every LoadSingleSelectListByID call, so a lookup that
+		/// finds no row returns an empty entity.
 		/// </summary>
 		private SelectListBE _selectListBE;
 
@@ -136,6 +135,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             string strSql;
             DataSet ds = new DataSet();
             FbCommand dbCmd = new FbCommand();
+            _selectListBE = new SelectListBE();
             
             try
             {
@@ -434,7 +434,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             bool b;
 
             // SELID, CREDATE and MODDATE are set only when not null, so a null column keeps the
-            // value from the previous load on the shared entity.
+            // entity's default value.
             b = dr.IsNull("SELID");
             if (!b)
             {
@@ -448,8 +448,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             _selectListBE.VALUE2 = dr["VALUE2"].ToString();
             _selectListBE.VALUE3 = dr["VALUE3"].ToString();
             _selectListBE.CREUSER = dr["CREUSER"].ToString();
-            // RESGRPID is not mapped back, so the entity keeps whatever group id it held before
-            // this call.
+            _selectListBE.RESGRPID = dr["RESGRPID"].ToString();
             _selectListBE.DELID = dr["DELID"].ToString();
             _selectListBE.NOTE = dr["NOTE"].ToString();
             _selectListBE.MODUSER = dr["MODUSER"].ToString();
