@@ -60,13 +60,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         }
 
         /// <summary>
-        /// When no row matches, or a database error occurs, the returned object keeps whatever
-        /// values it already held, which are the defaults on first use.
+        /// When no row matches, or a database error occurs, the returned object holds default
+        /// values; each call returns a new object.
         /// </summary>
         public ToDoBE LoadToDoByID(string strToDoID)
         {
             FbConnection conn = new FbConnection(Common.ConnectionString);
             DataSet ds = new DataSet();
+            _toDoBE = new ToDoBE();
 
             try
             {
@@ -411,8 +412,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             _toDoBE.NOTE = dr["NOTE"].ToString();
             _toDoBE.DELID = dr["DELID"].ToString();
 
-            // For numeric and date columns that are null, the entity keeps its earlier value
-            // instead of being reset.
+            // For numeric and date columns that are null, the entity keeps its default value.
             if (!dr.IsNull("TODOTYPE"))
             {
                 _toDoBE.TODOTYPE = Convert.ToInt32(dr["TODOTYPE"]);
