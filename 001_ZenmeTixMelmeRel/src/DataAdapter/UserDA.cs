@@ -55,6 +55,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
             try
             {
+                _userBE = new UserBE();
                 con.Open();
                 strSQL = "SELECT * FROM Users WHERE USRID = @USRID";
                 FirebirdSql.Data.FirebirdClient.FbCommand cmd = new FirebirdSql.Data.FirebirdClient.FbCommand();
@@ -155,6 +156,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FirebirdSql.Data.FirebirdClient.FbException dbEx)
             {
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -213,6 +215,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FirebirdSql.Data.FirebirdClient.FbException dbEx)
             {
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -242,6 +245,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FirebirdSql.Data.FirebirdClient.FbException dbEx)
             {
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
+                return false;
             }
             finally
             {
