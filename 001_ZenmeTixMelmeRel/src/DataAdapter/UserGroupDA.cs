@@ -166,13 +166,13 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException Ex)
             {
                 Common.HandleDatabaseError(Ex, Ex.Message, Ex.StackTrace);
+                return false;
             }
             finally
             {
                 oCmd.Dispose();
                 oConn.Close();
             }
-            // Returns true even when the command failed and the error went to HandleDatabaseError.
             return true;
         }
 
@@ -222,13 +222,13 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException Ex)
             {
                 Common.HandleDatabaseError(Ex, Ex.Message, Ex.StackTrace);
+                return false;
             }
             finally
             {
                 oCmd.Dispose();
                 oConn.Close();
             }
-            // Returns true whether or not the insert succeeded.
             return true;
         }
 
@@ -258,6 +258,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException Ex)
             {
                 Common.HandleDatabaseError(Ex, Ex.Message, Ex.StackTrace);
+                return false;
             }
             finally
             {
