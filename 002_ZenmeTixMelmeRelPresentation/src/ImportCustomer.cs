@@ -161,7 +161,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 				sreader = System.IO.File.OpenText(this.txtFilename.Text);
 				strHeaderLine = sreader.ReadLine();
 				// TrimEnd with an empty array trims trailing white space.
-				strHeaderLine = strHeaderLine.TrimEnd(new char[]{});
+				strHeaderLine = (strHeaderLine == null) ? "" : strHeaderLine.TrimEnd(new char[]{});
 				sreader.Close();
 			}
 
@@ -171,7 +171,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 			while(intPos<=strHeaderLine.Length-1)
 			{
 				// Fields in the header are cut at each delimiter character; empty header fields
-				// are not added, so the combo box holds only named columns. For
+				// are added as empty items, so combo box positions match the data columns. For
 				// "\"Name\";\"City\"" with ';' and quotes on, the items are Name and City.
 				if(strHeaderLine[intPos].ToString() == this.txtDelimitter.Text)
 				{
@@ -183,11 +183,12 @@ namespace ZenmeTix.MelmeRel.Presentation
 							//this removes the " " that would otherwise be part of the string
 							strField = strField.Substring(1, strField.Length-2);
 						}
-						if(strField != "")
-						{
-							this.repositoryItemComboBox1.Items.Add(strField);
-						}
+						this.repositoryItemComboBox1.Items.Add(strField);
 						strField = "";
+					}
+					else
+					{
+						this.repositoryItemComboBox1.Items.Add(strField);
 					}
 				}
 				else
@@ -334,6 +335,10 @@ namespace ZenmeTix.MelmeRel.Presentation
 									}
 									strField = "";
 								}
+								else if(strErrorMessage.Length > 0)
+								{
+									this.lstImport.Items.Add(strField);
+								}
 							}
 							else
 							{
@@ -350,6 +355,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 								intIndex = 0;
 								while(intIndex <= this.grdMappingView.DataRowCount-1)
 								{
+									intImportPos = -1;
 									if(this.grdMappingView.GetRowCellValue(intIndex, this.colImportFields).ToString() != "")
 									{
 										//Get Position in import line
