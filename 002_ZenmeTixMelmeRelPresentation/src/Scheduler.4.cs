@@ -122,10 +122,11 @@ namespace ZenmeTix.MelmeRel.Presentation
                 m_CopyOn = true;
                 // Only the date comes from the resource header clicked last; the time of day is
                 // kept. For example, a copy held from 09:30 to 11:00 on one day, pasted after
-                // clicking a header for 14 March, becomes 14 March 09:30 to 11:00. End takes the
-                // same date, so an entry that crosses midnight ends up with End before Start.
+                // clicking a header for 14 March, becomes 14 March 09:30 to 11:00. End keeps the
+                // original duration, so an entry that crosses midnight still ends after Start.
+                TimeSpan copyDuration = m_CopyAppointment.End - m_CopyAppointment.Start;
                 m_CopyAppointment.Start = new DateTime(m_CopyStartTime.Year, m_CopyStartTime.Month, m_CopyStartTime.Day, m_CopyAppointment.Start.Hour, m_CopyAppointment.Start.Minute, m_CopyAppointment.Start.Second);
-                m_CopyAppointment.End = new DateTime(m_CopyStartTime.Year, m_CopyStartTime.Month, m_CopyStartTime.Day, m_CopyAppointment.End.Hour, m_CopyAppointment.End.Minute, m_CopyAppointment.End.Second);
+                m_CopyAppointment.End = m_CopyAppointment.Start + copyDuration;
                 m_CopyAppointment.ResourceId = m_CopyRessource;
 
                 // Forcing New makes SaveScheduleItem insert a row with a fresh OID, even though
