@@ -67,15 +67,16 @@ namespace ZenmeTix.MelmeRel.Presentation
                 if (header2.Scale == scScheduler.TimelineView.Scales[0])
                 {
                     header2.Caption = "";
-                    // The week is derived from day of year: 1 January (day 1) gives 1/7+1 = 1, 7
-                    // January gives 7/7+1 = 2, and 31 December in a leap year (day 366) gives 53.
+                    // The week is derived from day of year: 1 January (day 1) gives 0/7+1 = 1, 7
+                    // January gives 6/7+1 = 1, 8 January gives 7/7+1 = 2, and 31 December in a
+                    // leap year (day 366) gives 53.
                     // This counts from 1 January, so it need not match ISO 8601 week numbers near
                     // the turn of the year.
                     strCW = strCW 
                         + ", " 
                         + JVHelper.ResourceHandler.GetString("CW") 
                         + ": " 
-                        + (header2.Interval.Start.DayOfYear / 7 + 1);
+                        + ((header2.Interval.Start.DayOfYear - 1) / 7 + 1);
                     header2.Caption = strCW;
                     // Leaving Handled false lets the control still draw the header itself, now
                     // with the changed caption.
