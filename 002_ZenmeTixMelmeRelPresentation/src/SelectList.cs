@@ -76,7 +76,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 
         private void grdSelectList_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e)
         {
-            if (e.CellValue.ToString() != "")
+            if (e.Column.FieldName == "VALUE1" && e.CellValue.ToString() != "")
             {
                 try
                 {
@@ -188,7 +188,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             if (this._ActiveUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1) //zuerst nachfragen
             {
                 if (Common.TalsaLia.ShowMessageDialog(Common.TalsaLia.ResourceHandler.GetMessage("msg1003"),
-                            MessageBoxDefaultButton.Button1, MessageBoxButtons.OK) == DialogResult.OK)
+                            MessageBoxDefaultButton.Button1, MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     SelID = Convert.ToInt32(this.grdSelectList.GetRowCellValue(this.grdSelectList.FocusedRowHandle, "SELID"));
                     _SelectListDA.DeleteSelectList(SelID);
