@@ -254,10 +254,11 @@ namespace ZenmeTix.MelmeRel.Presentation
         /// <summary>
         /// Copies the focused grid row into _ressourceBE. Numeric, date and bool fields are
         /// assigned only when their text form is non-empty: a DBNull cell has an empty ToString, so
-        /// that property keeps whatever value it held before instead of being reset.
+        /// that property keeps the default of a fresh RessourceBE.
         /// </summary>
         private void FillBusinessObject()
         {
+            _ressourceBE = new RessourceBE();
             // GetDataRow returns null when no row is focused; the handler that calls this relies
             // on edit being disabled for an empty list.
             DataRow dr = grdSelectRessourceView.GetDataRow(grdSelectRessourceView.FocusedRowHandle);
@@ -322,7 +323,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             _ressourceBE.RESGRPID = Convert.ToString(dr["RESGRPID"]);
             _ressourceBE.RESID = Convert.ToString(dr["RESID"]);
             // RESSCHEDID follows the same rule as the numeric fields: a null value leaves the
-            // previous id in place.
+            // default id in place.
             if (dr["RESSCHEDID"].ToString().Length > 0) _ressourceBE.RESSCHEDID = Convert.ToInt32(dr["RESSCHEDID"]);
             _ressourceBE.SETTINGS = Convert.ToString(dr["SETTINGS"]);
         }
