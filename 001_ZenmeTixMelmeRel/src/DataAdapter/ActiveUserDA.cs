@@ -63,6 +63,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FirebirdSql.Data.FirebirdClient.FbException dbEx)
             {
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
+                return false;
             }
             finally
             {
@@ -178,6 +179,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FirebirdSql.Data.FirebirdClient.FbException dbEx)
             {
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
+                return false;
             }
             finally
             {

@@ -390,14 +390,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                catch (FbException myException)
                {
                     Common.HandleDatabaseError(myException, myException.Message, myException.StackTrace);
+                    return false;
                }
                finally
                {
                     myCommand.Dispose();
                     myConnection.Close();
                }
-               // The result is true whether or not the statement succeeded. Database errors
-               // surface only through Common.HandleDatabaseError.
+               // A database error goes to Common.HandleDatabaseError and gives false.
                return true;
           }
 
@@ -568,13 +568,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                catch (FbException myException)
                {
                     Common.HandleDatabaseError(myException, myException.Message, myException.StackTrace);
+                    return false;
                }
                finally
                {
                     myCommand.Dispose();
                     myConnection.Close();
                }
-               // Returns true even after a database error, for the same reason as UpdateRessource.
+               // Returns false after a database error, as UpdateRessource does.
                return true;
           }
 
@@ -603,13 +604,14 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                catch (FbException myException)
                {
                     Common.HandleDatabaseError(myException, myException.Message, myException.StackTrace);
+                    return false;
                }
                finally
                {
                     myCommand.Dispose();
                     myConnection.Close();
                }
-               // Returns true even after a database error or when no row had this RESID.
+               // Returns true even when no row had this RESID, false after a database error.
                return true;
           }
 

@@ -218,6 +218,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -307,8 +308,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
         /// <summary>
         /// Removes the row itself instead of setting DELID. The row is then gone for every query,
-        /// not only for LoadAll. Returns true even when no row matched or a handled database error
-        /// occurred.
+        /// not only for LoadAll. Returns true even when no row matched, false when a handled database
+        /// error occurred.
         /// </summary>
         public bool DeleteRessourceGroup(string strID)
         {
@@ -336,6 +337,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {

@@ -307,6 +307,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -371,6 +372,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {
@@ -410,6 +412,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             catch (FbException ex)
             {
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+                return false;
             }
             finally
             {

@@ -51,8 +51,8 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         }
 
         /// <summary>
-        /// Always returns true; if the SYSTEM row with SYSID 1 is missing, nothing is updated and
-        /// nothing reports it.
+        /// Returns false only after a handled database error; if the SYSTEM row with SYSID 1 is
+        /// missing, nothing is updated and nothing reports it.
         /// </summary>
         public bool UpdateDBVersion(int version)
         {
@@ -79,6 +79,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 Common.HandleDatabaseError(dbError, dbError.Message,
                     dbError.StackTrace);
+                return false;
             }
             finally
             {

@@ -147,7 +147,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
         /// <summary>
         /// Sets REMINDER to 0 so the task no longer matches LoadAlerts, leaving REMINDTIME
-        /// untouched; the result is true even when no row matched or the update failed.
+        /// untouched; the result is true even when no row matched, false when the update failed.
         /// </summary>
         public bool RemoveReminder(string toDoID)
         {
@@ -179,6 +179,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 Common.HandleDatabaseError(dbError, dbError.Message,
                     dbError.StackTrace);
+                return false;
             }
             finally
             {
@@ -279,6 +280,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 Common.HandleDatabaseError(dbError, dbError.Message,
                     dbError.StackTrace);
+                return false;
             }
             finally
             {
@@ -348,6 +350,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 Common.HandleDatabaseError(dbError, dbError.Message,
                     dbError.StackTrace);
+                return false;
             }
             finally
             {
@@ -385,6 +388,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 Common.HandleDatabaseError(dbError, dbError.Message,
                     dbError.StackTrace);
+                return false;
             }
             finally
             {
