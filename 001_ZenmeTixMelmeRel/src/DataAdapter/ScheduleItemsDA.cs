@@ -55,6 +55,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             string strQuery = "";
             DataSet returnData = new DataSet();
             FbCommand myCommand = new FbCommand();
+            _scheduleItemBE = new ScheduleItemBE();
 
             try
             {

@@ -11,8 +11,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
     public class UserGroupDA
     {
         /// <summary>
-        /// Each adapter instance owns one entity; LoadUserGroupByID fills and returns that same
-        /// object every time.
+        /// LoadUserGroupByID fills and returns a new entity on every call.
         /// </summary>
         UserGroupBE _userGroupBE;
 
@@ -63,6 +62,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             FbConnection oConn = new FbConnection(Common.ConnectionString);
             string strSqlUserGroupSelectByID = "SELECT * FROM UserGroups WHERE USRGRPID = @USRGRPID";
             DataSet returnedDataSet = new DataSet();
+            _userGroupBE = new UserGroupBE();
 
             FbCommand oCmd = new FbCommand();
             oCmd.CommandText = strSqlUserGroupSelectByID;
@@ -73,8 +73,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 oCmd.Connection = oConn;
                 FbDataAdapter dataAdapter = new FbDataAdapter(oCmd);
                 dataAdapter.Fill(returnedDataSet, "UserGroups");
-                // When no row matches, the entity is not touched and keeps values from any earlier
-                // load by this instance.
+                // When no row matches, the new entity keeps its defaults.
                 if (returnedDataSet.Tables.Count == 1 && returnedDataSet.Tables[0].Rows.Count > 0)
                 {
                     FillUserGroupObject(returnedDataSet);
@@ -87,8 +86,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             finally
             { oConn.Close(); }
 
-            // The same object is returned on every call, so a caller that keeps it sees it change
-            // on the next load.
             return _userGroupBE;
         }
 
