@@ -562,16 +562,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // calls would duplicate names on the reused command.
                     command.Parameters.Clear();
                 }
+                transaction.Commit();
             }
             catch (FbException ex)
             {
+                transaction.Rollback();
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
-                // Commit runs in finally. Resource types inserted before a failing row stay in the
-                // database together with the ones after it is handled.
-                transaction.Commit();
                 command.Dispose();
                 dbConnection.Close();
             }
@@ -756,16 +755,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // positional binding would otherwise pick up the previous row's values first.
                     command.Parameters.Clear();
                 }
+                transaction.Commit();
             }
             catch (FbException ex)
             {
+                transaction.Rollback();
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
-                // Commit sits in finally, so rows inserted before a failing one are kept rather
-                // than rolled back.
-                transaction.Commit();
                 command.Dispose();
                 dbConnection.Close();
             }
@@ -935,15 +933,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // across iterations.
                     command.Parameters.Clear();
                 }
+                transaction.Commit();
             }
             catch (FbException ex)
             {
+                transaction.Rollback();
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
-                // Commit sits in finally. States written before an error remain committed.
-                transaction.Commit();
                 command.Dispose();
                 dbConnection.Close();
             }
@@ -1002,15 +1000,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // values.
                     command.Parameters.Clear();
                 }
+                transaction.Commit();
             }
             catch (FbException ex)
             {
+                transaction.Rollback();
                 Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
             }
             finally
             {
-                // Commit sits in finally. To-do types written before an error remain committed.
-                transaction.Commit();
                 command.Dispose();
                 dbConnection.Close();
             }
