@@ -193,6 +193,8 @@ namespace ZenmeTix.MelmeRel.Tests
 
             ScheduleBE schedule = scheduleDA.LoadScheduleByID(id);
             Assert.Equal(1, Rows(scheduleDA.LoadAll()));
+            // The first load writes the default settings back and keeps the creation date.
+            Assert.Equal(DateTime.Today, TestSupport.Scalar("SELECT CREDATE FROM SCHEDULE"));
             RessourceGroupBE group = new RessourceGroupDA().LoadRessourceGroupByID(schedule.RESGRPID);
             Assert.Equal("Standard-Ressource", group.GROUPNAME);
             Assert.Equal("Text 1", group.RESSOURCEMAPBE.MAPTXTFIELD1);

@@ -153,18 +153,28 @@ namespace ZenmeTix.MelmeRel.Tests
         {
             Start();
             PlanVisit();
-            AppointmentViewInfo visit = Shown("Visit");
             SchedulerPopupMenu menu = null;
             Control.PreparePopupMenu += (s, e) => menu = e.Menu;
-            Control.PerformClick(new System.Drawing.Point(visit.Bounds.X + 5, visit.Bounds.Y + 5), MouseButtons.Right);
-            menu.Items.Single(i => i.Caption == "Copy").PerformClick();
             SchedulerHeader roomB = Control.ActiveView.ViewInfo.ResourceHeaders[1];
-            Control.PerformClick(new System.Drawing.Point(roomB.Bounds.X + 10, roomB.Bounds.Y + 5), MouseButtons.Left);
-            Control.PerformKeyDown(Keys.Control | Keys.V);
+            Action<string> copyToRoomB = subject =>
+            {
+                AppointmentViewInfo shown = Shown(subject);
+                Control.PerformClick(new System.Drawing.Point(shown.Bounds.X + 5, shown.Bounds.Y + 5), MouseButtons.Right);
+                menu.Items.Single(i => i.Caption == "Copy").PerformClick();
+                Control.PerformClick(new System.Drawing.Point(roomB.Bounds.X + 10, roomB.Bounds.Y + 5), MouseButtons.Left);
+                Control.PerformKeyDown(Keys.Control | Keys.V);
+            };
+            copyToRoomB("Visit");
 
             Assert.Equal(2, Rows());
             Assert.Equal("Visit", TestSupport.Scalar("SELECT CAPTION FROM SCHEDULEITEMS WHERE RESID = @p0", roomB.Resource.Id));
             Assert.Equal(DateTime.Today.AddHours(10), TestSupport.Scalar("SELECT STARTDATE FROM SCHEDULEITEMS WHERE RESID = @p0", roomB.Resource.Id));
+
+            // An entry over midnight keeps its length.
+            TestSupport.Answering(() => ClickItem("btnPlanungNeu"), Appointment("Night", DateTime.Today.AddHours(23), 1));
+            TestSupport.Until(() => Shown("Night") != null);
+            copyToRoomB("Night");
+            Assert.Equal(DateTime.Today.AddHours(25), TestSupport.Scalar("SELECT ENDDATE FROM SCHEDULEITEMS WHERE RESID = @p0 AND CAPTION = @p1", roomB.Resource.Id, "Night"));
             _main.Close();
         }
 

@@ -73,13 +73,18 @@ namespace ZenmeTix.MelmeRel.Tests
                 f => { Assert.Equal("555", Text(f, "txtEdit2").Text); Text(f, "txtEdit2").Text = "556"; return TestSupport.Click("OK")(f); },
                 TestSupport.Later(f => Item(f, "btnNeu").PerformClick()),
                 f => { newFormText = Text(f, "txtEdit2").Text; Text(f, "txtEdit1").Text = "Room C"; return TestSupport.Click("OK")(f); },
+                // Editing Room C right after Room B starts from Room C's own values.
+                Focus("grdSelectRessourceView", "TXTFIELD1", "Room B", "btnBearbeiten"),
+                TestSupport.Click("OK"),
+                Focus("grdSelectRessourceView", "TXTFIELD1", "Room C", "btnBearbeiten"),
+                TestSupport.Click("OK"),
                 Focus("grdSelectRessourceView", "TXTFIELD1", "Room A", "btnLoeschen"),
                 f => DialogResult.OK,
                 TestSupport.Click("Close"));
 
             Assert.Contains("Please fill in at least one text field.", shown[2]);
             Assert.Equal("", newFormText);
-            Assert.Contains("delete", shown[11]);
+            Assert.Contains("delete", shown[15]);
             Assert.Equal(0, Convert.ToInt32(TestSupport.Scalar("SELECT COUNT(*) FROM SCHEDULEITEMS")));
             Assert.Equal("Room B|556|2024-05-17|7|1|" + Color.Red.ToArgb() + "|" + Path.Combine(symbols, "star.png"),
                 TestSupport.Scalar("SELECT TXTFIELD1 || '|' || TXTFIELD2 || '|' || CAST(DTFIELD1 AS DATE) || '|' || INTFIELD1 || '|' || BLNFIELD1 || '|' || COLOR || '|' || PICTURE FROM RESSOURCES WHERE TXTFIELD1 = @p0", "Room B"));
@@ -204,7 +209,8 @@ namespace ZenmeTix.MelmeRel.Tests
         public void CustomersAreImportedFromACsvFileWithTheirFaxNumbers()
         {
             MainForm main = Main();
-            string message = Import(main, "\"Name\";\"City\";\"Fax\"\r\n\"Smith\";\"Berlin\";\"030-1\"\r\n\"Jones\";\"Hamburg\";\"040-2\"\r\n",
+            // Columns without a name, empty or quoted, keep their places.
+            string message = Import(main, "\"Name\";;\"City\";\"\";\"Fax\"\r\n\"Smith\";;\"Berlin\";\"\";\"030-1\"\r\n\"Jones\";;\"Hamburg\";\"\";\"040-2\"\r\n",
                 Tuple.Create(1, ""), Tuple.Create(2, ""), Tuple.Create(6, "City"), Tuple.Create(12, "Fax"));
             Assert.Contains("complete", message);
             Assert.Equal("Hamburg|040-2", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Jones"));
