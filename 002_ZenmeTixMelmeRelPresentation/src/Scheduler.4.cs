@@ -56,7 +56,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             // the storage has already removed the appointments.
             if (m_ActiveUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1)
             {
-            if (TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"),
+            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"),
                 (int)MsgBoxTypes.YesNo, (int)MsgBoxIcons.Question) == System.Windows.Forms.DialogResult.OK)
                 {
                     foreach (object o in e.Objects)
@@ -89,15 +89,15 @@ namespace ZenmeTix.MelmeRel.Presentation
 
                 SchedulerMenuItem _menuItem = e.Menu.GetMenuItemById(SchedulerMenuItemId.NewAppointment, false);
                 if (_menuItem != null)
-                    _menuItem.Caption = TalsaLia.ResourceHandler.GetString("NewAppointment");
+                    _menuItem.Caption = JVHelper.ResourceHandler.GetString("NewAppointment");
                 e.Menu.RemoveMenuItem(SchedulerMenuItemId.NewAllDayEvent);
 
-                e.Menu.Items.Add(new SchedulerMenuItem(TalsaLia.ResourceHandler.GetString("Paste"), PasteAppointment));
+                e.Menu.Items.Add(new SchedulerMenuItem(JVHelper.ResourceHandler.GetString("Paste"), PasteAppointment));
             }
             else
                 if (e.Menu.Id == SchedulerMenuItemId.AppointmentMenu)
                 {
-                    e.Menu.Items.Add(new SchedulerMenuItem(TalsaLia.ResourceHandler.GetString("Copy"), CopyAppointment));                 
+                    e.Menu.Items.Add(new SchedulerMenuItem(JVHelper.ResourceHandler.GetString("Copy"), CopyAppointment));                 
                 }
         }
 
@@ -471,7 +471,7 @@ namespace ZenmeTix.MelmeRel.Presentation
                 }
                 else
                 {
-                    TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1023"), (int)MsgBoxTypes.OkOnly, (int)MsgBoxIcons.Information);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1023"), (int)MsgBoxTypes.OkOnly, (int)MsgBoxIcons.Information);
                 }
             }
             else 
@@ -499,7 +499,7 @@ namespace ZenmeTix.MelmeRel.Presentation
                 }
                 else
                 {
-                    TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1025"), (int)MsgBoxTypes.OkOnly, (int)MsgBoxIcons.Information);
+                    JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1025"), (int)MsgBoxTypes.OkOnly, (int)MsgBoxIcons.Information);
                 }
             }
             else 
@@ -515,7 +515,7 @@ namespace ZenmeTix.MelmeRel.Presentation
                         {
                             // The same check applies here as in the storage handler: the row is
                             // deleted only when the dialog returns OK.
-                            if (TalsaLia.ShowMessageDialog(TalsaLia.ResourceHandler.GetMessage("msg1003"), (int)MsgBoxTypes.YesNo, (int)MsgBoxIcons.Question) == DialogResult.OK)
+                            if (JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1003"), (int)MsgBoxTypes.YesNo, (int)MsgBoxIcons.Question) == DialogResult.OK)
                             {
                                 _scheduleItemsDA.DeleteScheduleItem(row["SCHEDITEMID"].ToString());
                             }

@@ -187,7 +187,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             // Only the value 1 asks first; any other value deletes at once.
             if (this._ActiveUserBE.UserSettingsBE.UsrGenerell.WarnOnDelete == 1) //zuerst nachfragen
             {
-                if (Common.TalsaLia.ShowMessageDialog(Common.TalsaLia.ResourceHandler.GetMessage("msg1003"),
+                if (Common.JVHelper.ShowMessageDialog(Common.JVHelper.ResourceHandler.GetMessage("msg1003"),
                             MessageBoxDefaultButton.Button1, MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
                     SelID = Convert.ToInt32(this.grdSelectList.GetRowCellValue(this.grdSelectList.FocusedRowHandle, "SELID"));

@@ -64,13 +64,6 @@ namespace ZenmeTix.MelmeRel.Common
     }
 
     /// <summary>
-    /// The same helper under the other name some forms use.
-    /// </summary>
-    public class TalsaLia : JVHelper
-    {
-    }
-
-    /// <summary>
     /// The message dialog: the text, OK (or Yes) and, for a question, Cancel (or No).
     /// </summary>
     public class MessageDialog : Form
