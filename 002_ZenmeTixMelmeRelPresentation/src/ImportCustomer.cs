@@ -63,7 +63,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 			InitializeComponent();
 		}
 
-		private void simpleButton1_Click(object sender, System.EventArgs e)
+		private void btnOpenFile_Click(object sender, System.EventArgs e)
 		{
 			// The filter string comes from resources so it can be localised.
 			this.dlgOpenFile.Filter = JVHelper.ResourceHandler.GetString("ImportFile");
@@ -242,8 +242,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 		private void btnStartImport_Click(object sender, System.EventArgs e)
 		{
 			bool bolStartProcessing = false;
-			int intErrorLine = 0;
-			string strErrorMessage = "";
+			string strLine = "";
 
 			try
 			{
@@ -265,8 +264,6 @@ namespace ZenmeTix.MelmeRel.Presentation
 				//If something was mapped start the import
 				if (bolStartProcessing)
 				{
-					//reset counter of error lines
-					intErrorLine = 0;
 					//test if import file exists
 					if(System.IO.File.Exists(this.txtFilename.Text))
 					{
@@ -281,23 +278,23 @@ namespace ZenmeTix.MelmeRel.Presentation
 						string strCustomerFieldName = "";
 						string strValue = "";
 
-						while ((strErrorMessage = sreader.ReadLine()) != null)
+						while ((strLine = sreader.ReadLine()) != null)
 						{
 							//Clear Listbox
 							this.lstImport.Items.Clear();
 							//read line of data and add the data to the lstImport ListBoxControl
-							strErrorMessage = strErrorMessage.TrimEnd(new char[]{});
+							strLine = strLine.TrimEnd(new char[]{});
 							//the first line is skipped if the import file has headers
 							if(!bolFirst || !this.chkNames.Checked)
 							{
 								string strField = "";
 								intIndex = 0;
-								while(intIndex <= strErrorMessage.Length-1)
+								while(intIndex <= strLine.Length-1)
 								{
 									// The delimiter is one character (the editor's MaxLength is 1)
 									// and is compared as a string; if the box is empty no
 									// character matches and the whole line becomes one field.
-									if(strErrorMessage[intIndex].ToString() == this.txtDelimitter.Text)
+									if(strLine[intIndex].ToString() == this.txtDelimitter.Text)
 									{
 										intIndex = intIndex + 1;
 										if(strField != "")
@@ -317,7 +314,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 									}
 									else
 									{
-										strField = strField + strErrorMessage[intIndex];
+										strField = strField + strLine[intIndex];
 										intIndex = intIndex + 1;
 									}
 								}
@@ -335,7 +332,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 									}
 									strField = "";
 								}
-								else if(strErrorMessage.Length > 0)
+								else if(strLine.Length > 0)
 								{
 									this.lstImport.Items.Add(strField);
 								}
@@ -774,7 +771,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 			this.btnOpenFile.Image = ((System.Drawing.Image)(resources.GetObject("btnOpenFile.Image")));
 			resources.ApplyResources(this.btnOpenFile, "btnOpenFile");
 			this.btnOpenFile.Name = "btnOpenFile";
-			this.btnOpenFile.Click += new System.EventHandler(this.simpleButton1_Click);
+			this.btnOpenFile.Click += new System.EventHandler(this.btnOpenFile_Click);
 			// 
 			// txtFilename
 			// 
