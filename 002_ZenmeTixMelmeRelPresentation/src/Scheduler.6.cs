@@ -111,7 +111,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             }
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void btnRessourcenKeiner_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < resourcesCheckedListBoxControl1.Items.Count; i++)
             {
