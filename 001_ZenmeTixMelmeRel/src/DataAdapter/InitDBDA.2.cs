@@ -80,55 +80,55 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         private void InitTypesPin()
         {
-            FbConnection conPrios = new FbConnection(Common.ConnectionString);
-            conPrios.Open();
-            FbTransaction tranPrios = conPrios.BeginTransaction();//transaction
-            FbCommand cmdPrios = new FbCommand();
+            FbConnection conPinTypes = new FbConnection(Common.ConnectionString);
+            conPinTypes.Open();
+            FbTransaction tranPinTypes = conPinTypes.BeginTransaction();//transaction
+            FbCommand cmdPinTypes = new FbCommand();
             try
             {
                 // As in InitPriosToDo, the German table sets the row count. _typesPinEN must have
                 // at least as many rows.
                 for (int i = 0; i < _typesPinDE.GetLength(0); i++)
                 {
-                    cmdPrios.CommandText = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,DELID,NOTE," +
+                    cmdPinTypes.CommandText = "INSERT INTO SelectLists (AREAID,TEXT,VALUE1,VALUE2,VALUE3,CREDATE,CREUSER,DELID,NOTE," +
                         "MODDATE,MODUSER) " +
                         "VALUES (?,?,?,?,?,?,?,?,?,?,?)";
-                    cmdPrios.Parameters.AddWithValue("@AREAID", ((int)ZenmeTix.MelmeRel.Common.AuswahllistenId.TypPin).ToString());                    
+                    cmdPinTypes.Parameters.AddWithValue("@AREAID", ((int)ZenmeTix.MelmeRel.Common.AuswahllistenId.TypPin).ToString());                    
                     if (ZenmeTix.MelmeRel.Common.Globals.GetCulture() == "de")
                     {
-                        cmdPrios.Parameters.AddWithValue("@TEXT", _typesPinDE[i, 0]);
-                        cmdPrios.Parameters.AddWithValue("@VALUE1", _typesPinDE[i, 1]);
+                        cmdPinTypes.Parameters.AddWithValue("@TEXT", _typesPinDE[i, 0]);
+                        cmdPinTypes.Parameters.AddWithValue("@VALUE1", _typesPinDE[i, 1]);
                     }
                     else
                     {
-                        cmdPrios.Parameters.AddWithValue("@TEXT", _typesPinEN[i, 0]);
-                        cmdPrios.Parameters.AddWithValue("@VALUE1", _typesPinEN[i, 1]);
+                        cmdPinTypes.Parameters.AddWithValue("@TEXT", _typesPinEN[i, 0]);
+                        cmdPinTypes.Parameters.AddWithValue("@VALUE1", _typesPinEN[i, 1]);
                     }
                     
-                    cmdPrios.Parameters.AddWithValue("@VALUE2", "");
-                    cmdPrios.Parameters.AddWithValue("@VALUE3", "");
-                    cmdPrios.Parameters.AddWithValue("@CREDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@CREUSER", ActiveUserBE.Create.UserBE.USRID);
-                    cmdPrios.Parameters.AddWithValue("@DELID", "0");
-                    cmdPrios.Parameters.AddWithValue("@NOTE", "");
-                    cmdPrios.Parameters.AddWithValue("@MODDATE", DateTime.Today.ToShortDateString());
-                    cmdPrios.Parameters.AddWithValue("@MODUSER", ActiveUserBE.Create.UserBE.USRID);
-                    cmdPrios.Connection = conPrios;
-                    cmdPrios.Transaction = tranPrios;
+                    cmdPinTypes.Parameters.AddWithValue("@VALUE2", "");
+                    cmdPinTypes.Parameters.AddWithValue("@VALUE3", "");
+                    cmdPinTypes.Parameters.AddWithValue("@CREDATE", DateTime.Today.ToShortDateString());
+                    cmdPinTypes.Parameters.AddWithValue("@CREUSER", ActiveUserBE.Create.UserBE.USRID);
+                    cmdPinTypes.Parameters.AddWithValue("@DELID", "0");
+                    cmdPinTypes.Parameters.AddWithValue("@NOTE", "");
+                    cmdPinTypes.Parameters.AddWithValue("@MODDATE", DateTime.Today.ToShortDateString());
+                    cmdPinTypes.Parameters.AddWithValue("@MODUSER", ActiveUserBE.Create.UserBE.USRID);
+                    cmdPinTypes.Connection = conPinTypes;
+                    cmdPinTypes.Transaction = tranPinTypes;
                     // Clearing is needed because the command and its parameter list are reused on
                     // each pass.
-                    cmdPrios.ExecuteNonQuery(); cmdPrios.Parameters.Clear();
+                    cmdPinTypes.ExecuteNonQuery(); cmdPinTypes.Parameters.Clear();
                 }
-                tranPrios.Commit();
+                tranPinTypes.Commit();
             }
             catch (FbException dbEx)
             {
-                tranPrios.Rollback();
+                tranPinTypes.Rollback();
                 Common.HandleDatabaseError(dbEx, dbEx.Message, dbEx.StackTrace);
             }
             finally
             {
-                cmdPrios.Dispose(); conPrios.Close();
+                cmdPinTypes.Dispose(); conPinTypes.Close();
             }
         }//InitTypesPin
 

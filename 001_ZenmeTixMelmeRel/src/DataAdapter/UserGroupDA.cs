@@ -29,11 +29,11 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             FbConnection oConn = new FbConnection(Common.ConnectionString);
 
             // Only rows whose DelID is '0' count as live; rows with any other marker are left out.
-            string strSqlServerUsrGrpTable = "SELECT * FROM UserGroups WHERE DelID = @DELID";
+            string strSqlUserGroupSelect = "SELECT * FROM UserGroups WHERE DelID = @DELID";
             DataSet returnedDataSet = new DataSet();
 
             FbCommand oCmd = new FbCommand();
-            oCmd.CommandText = strSqlServerUsrGrpTable;
+            oCmd.CommandText = strSqlUserGroupSelect;
             oCmd.Parameters.AddWithValue("@DELID", '0');
             try
             {
