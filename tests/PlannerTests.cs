@@ -14,7 +14,7 @@ using ZenmeTix.MelmeRel.Presentation;
 namespace ZenmeTix.MelmeRel.Tests
 {
     /// <summary>
-    /// The planner's jobs as a user runs them from the main window (issue 6).
+    /// The planner's jobs as a user runs them from the main window.
     /// </summary>
     public class PlannerTests
     {

@@ -166,8 +166,6 @@ namespace ZenmeTix.MelmeRel.Presentation
             SaveUserSettings();
         }
 
-        // ARIS 63207
-
         private void scScheduler_KeyDown(object sender, KeyEventArgs e)
         {
             // Modifiers must equal Control alone. Ctrl+Shift+C or Ctrl+Alt+V do not copy or paste.
@@ -190,11 +188,8 @@ namespace ZenmeTix.MelmeRel.Presentation
 
         #region Schedule Control Panel
 
-        // ARIS 62288
-
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // ARIS 62427
             _scheduleBE.SETTINGS.ActiveScheduleDay.StartWorkingTime = Convert.ToDateTime(tmWorkStart.EditValue);
 
             // An end time of exactly midnight is stored as 23:59:59 on the same date. The working
@@ -517,7 +512,6 @@ namespace ZenmeTix.MelmeRel.Presentation
             // The start time is taken as entered; only its time of day reaches the views.
             _scheduleBE.SETTINGS.ActiveScheduleDay.StartVisibleTime = Convert.ToDateTime(tmStartVisibleTime.EditValue);
 
-            // ARIS 66504
             if (Convert.ToDateTime(tmEndVisibleTime.EditValue).TimeOfDay.ToString() == "00:00:00")
             {
                 // As with the working end time, a visible end of exactly midnight becomes 23:59:59

@@ -42,7 +42,7 @@ namespace ZenmeTix.MelmeRel.Common
         }
 
         /// <summary>
-        /// The help file (not part of the first commit).
+        /// The help file, shipped beside the program.
         /// </summary>
         public static string GetHelpFile()
         {
