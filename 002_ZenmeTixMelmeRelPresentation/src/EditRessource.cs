@@ -93,9 +93,9 @@ namespace ZenmeTix.MelmeRel.Presentation
             // The color item is restored from the customization list into the main group, so it
             // becomes part of the visible layout.
             lcColor.RestoreFromCustomization(this.layoutControlGroup1);
-            // When ErfassStatus is 1 the color editor starts at white; any other status keeps
+            // When ErfassStatus is STAT_NEW the color editor starts at white; any other status keeps
             // whatever color it already holds.
-            if (Globals.ErfassStatus == 1)
+            if (Globals.ErfassStatus == Status.STAT_NEW)
             {
                 clrEdit.Color = Color.White;
             }

@@ -896,12 +896,12 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		#region "EditRecord"
 
 		/// <summary>
-		/// Sets ErfassStatus to 1, the value used for new entry, before the dialog opens. The pin
+		/// Sets ErfassStatus to STAT_NEW, the value used for new entry, before the dialog opens. The pin
 		/// is inserted and the list reloaded only when the dialog returns OK.
 		/// </summary>
 		public void btnPinNew_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
 			// Leeren   Businessentity anlegen
-			Globals.ErfassStatus = 1;
+			Globals.ErfassStatus = Status.STAT_NEW;
 			this.ClearPinBE();
 			EditPin _EditPin = new EditPin(pinBE);
 			_EditPin.ShowDialog();
@@ -913,11 +913,11 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		}
 
 		/// <summary>
-		/// Sets ErfassStatus to 2 for editing. The pin is reloaded from the data layer by the
+		/// Sets ErfassStatus to STAT_EDIT for editing. The pin is reloaded from the data layer by the
 		/// focused row's PINID rather than taken from the grid row.
 		/// </summary>
 		private void btnPinEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-			Globals.ErfassStatus = 2;
+			Globals.ErfassStatus = Status.STAT_EDIT;
 			// A negative handle means no data row has focus, so nothing happens.
 			if (grdPinView.FocusedRowHandle >= 0) {
 				pinBE = pinDA.LoadPinByID(grdPinView.GetRowCellValue(grdPinView.FocusedRowHandle, "PINID").ToString());

@@ -140,7 +140,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 				JVHelper.ShowMessageDialog(JVHelper.ResourceHandler.GetMessage("msg1029"),
 																				  (int)showMessageType.MES_YESNO, (int)MessageIcon.Question);
 				// ErfassStatus is set before the resource dialog opens.
-				Globals.ErfassStatus = 1;
+				Globals.ErfassStatus = Status.STAT_NEW;
 
 
 				SelectRessource selectRessource = new SelectRessource(_ressourceGroupBE);

@@ -196,8 +196,8 @@ namespace ZenmeTix.MelmeRel.Presentation
 
         private void btnSerienplanung_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // ErfassStatus is set to 1 before the dialog opens.
-            Globals.ErfassStatus = 1;
+            // ErfassStatus is set to STAT_NEW before the dialog opens.
+            Globals.ErfassStatus = Status.STAT_NEW;
             EditScheduleItemSeries frm = new EditScheduleItemSeries(scScheduler, _ressourceGroupBE, _scheduleBE);
             // The dialog starts with the type and status last used. They are written back only
             // when the dialog returns OK, and only then is the data reloaded.
@@ -214,7 +214,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 
         private void btnRessourcen_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Status.STAT_NEW;
             SelectRessource frm = new SelectRessource(_ressourceGroupBE);
             frm.ShowDialog();
             // The resource checks are refreshed after the dialog closes, whatever its result.

@@ -133,7 +133,7 @@ namespace ZenmeTix.MelmeRel.Presentation
                 {
                     // The edit state is set only when a matching appointment was found. Otherwise
                     // the dialog opens with a null item and the state is left unchanged.
-                    Globals.ErfassStatus = 2;
+                    Globals.ErfassStatus = Status.STAT_EDIT;
                 }
 
                 EditScheduleItem schedItem = new EditScheduleItem(item, scScheduler, _ressourceGroupBE);

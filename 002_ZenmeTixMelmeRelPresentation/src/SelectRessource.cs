@@ -189,7 +189,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             Cursor = Cursors.WaitCursor;
             // Globals.ErfassStatus is set before EditRessource is constructed (its constructor
             // reads it) so it can tell the add case (1) from the edit case (2).
-            Globals.ErfassStatus = 1;
+            Globals.ErfassStatus = Status.STAT_NEW;
             EditRessource frm = new EditRessource(_ressourceBE = new RessourceBE(), _ressourceGroupBE);
 
             Cursor = Cursors.Default;
@@ -210,7 +210,7 @@ namespace ZenmeTix.MelmeRel.Presentation
             // receives the focused row's values from the start.
             this.FillBusinessObject();
 
-            Globals.ErfassStatus = 2;
+            Globals.ErfassStatus = Status.STAT_EDIT;
             EditRessource frm = new EditRessource(_ressourceBE, _ressourceGroupBE);
 
             Cursor = Cursors.Default;
