@@ -206,14 +206,12 @@ namespace ZenmeTix.MelmeRel.Presentation
         {
             foreach (Feiertag FeiertagFest in _feiertage.FesteFeiertage)
             {
-                Feiertag FFest = FeiertagFest;
-                holidays.Add(new Holiday(FFest.Datum, FFest.Name));
+                holidays.Add(new Holiday(FeiertagFest.Datum, FeiertagFest.Name));
             }
 
             foreach (Feiertag FeiertagVariabel in _feiertage.VariableFeiertage)
             {
-                Feiertag FVariabel = FeiertagVariabel;
-                holidays.Add(new Holiday(FVariabel.Datum, FVariabel.Name));
+                holidays.Add(new Holiday(FeiertagVariabel.Datum, FeiertagVariabel.Name));
             }
         }
 

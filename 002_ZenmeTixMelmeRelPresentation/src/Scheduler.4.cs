@@ -240,8 +240,8 @@ namespace ZenmeTix.MelmeRel.Presentation
                 _scheduleItemBE.SERIESINFO = "";
             }
 
-            _scheduleItemBE.STARTDATE = (DateTime)appointment.Start;
-            _scheduleItemBE.ENDDATE = (DateTime)appointment.End;
+            _scheduleItemBE.STARTDATE = appointment.Start;
+            _scheduleItemBE.ENDDATE = appointment.End;
             _scheduleItemBE.SCHEDULETYPE = appointment.LabelId;
             _scheduleItemBE.SCHEDULESTATE = appointment.StatusId;
             // SCHEDULEGROUP and RESNAME must be present on every appointment saved here, because

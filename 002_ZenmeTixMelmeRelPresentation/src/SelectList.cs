@@ -48,8 +48,7 @@ namespace ZenmeTix.MelmeRel.Presentation
         private void LoadData()
         {
 
-            DataSet ds = new DataSet();
-            ds = _SelectListDA.LoadSelectListByID(m_SelectListTyp.ToString(), m_ResGrpId);
+            DataSet ds = _SelectListDA.LoadSelectListByID(m_SelectListTyp.ToString(), m_ResGrpId);
             this.bindingSourceSelectList.DataSource = ds.Tables[0];
             // Both columns are hidden first so every reload starts from the same state. Bankkonten
             // and Kostenstellen keep both hidden.
