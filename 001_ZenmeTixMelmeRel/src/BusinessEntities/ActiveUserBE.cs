@@ -92,11 +92,9 @@ namespace  ZenmeTix.MelmeRel.BusinessEntities
         private string setXMLDocument()
         {
             System.Xml.XmlDocument xmlDoc;
-            System.Xml.XmlDeclaration xmlDec;
             System.Xml.XmlElement xmlOuterRoot,xmlOuterRootChild;
             System.Xml.XmlNode xmlNode;
             xmlDoc = xmlUtility.createDoc();
-            xmlDec = xmlDoc.CreateXmlDeclaration("1.0", "utf-16", null);
             xmlOuterRoot = xmlDoc.CreateElement("Settings");
             xmlDoc.AppendChild(xmlOuterRoot);
             xmlOuterRootChild = xmlDoc.CreateElement("Generell");

@@ -138,7 +138,6 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
             // culture's list separator and number format.
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(Font));
             XmlDocument newDoc = xmlUtility.createDoc();
-            XmlDeclaration dec = newDoc.CreateXmlDeclaration("1.0", "utf-16", null);
             XmlElement newRoot = newDoc.CreateElement("Settings");
             // The root must be attached to the document before InnerXml is read at the end.
             // Otherwise the returned text would not contain it.

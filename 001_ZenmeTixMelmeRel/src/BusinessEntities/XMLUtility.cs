@@ -41,9 +41,7 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
 			DataTable table = ds.Tables[tableName];
       
 			XmlDocument doc = createDoc();
-			// The declaration is created but never appended, so the document has no XML
-			// declaration.
-			XmlDeclaration decl = doc.CreateXmlDeclaration("1.0", "utf-16", null);
+			// The document has no XML declaration.
         
 			XmlElement root = doc.CreateElement("dataroot");
 			doc.AppendChild(root);

@@ -109,7 +109,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
             {
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.XmlResolver = null;
-                XmlDeclaration xDeclaration = xmlDoc.CreateXmlDeclaration("1.0", "utf-16", null);
                 xmlDoc.InnerXml = settings;
                 XmlNode root = xmlDoc.FirstChild;
 

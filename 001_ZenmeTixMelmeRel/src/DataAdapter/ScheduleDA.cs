@@ -533,7 +533,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                     // With no resolver, external DTDs and entities referenced by the stored XML
                     // are not fetched while parsing.
                     allSettings.XmlResolver = null;
-                    XmlDeclaration xmldecl = allSettings.CreateXmlDeclaration("1.0", "utf-16", null);
 
                     allSettings.InnerXml = settings;
 
