@@ -1,4 +1,4 @@
-// Namespaces the forms import but use nothing from (scheduler.cs, Scheduler.3/5/6/7.cs, EditRessource.cs, EditRessource.2.cs); declared empty so those using lines compile.
+// Namespaces the forms import but use nothing from (the Scheduler pieces, EditRessource.cs, EditRessource.Handlers.cs); declared empty so those using lines compile.
 namespace ZenmeTix.MelmeRel.BusinessLogic { }
 namespace ZenmeTix.MelmeRel.BusinessEntityLayer.ScheduleDataSetTableAdapters { }
 namespace ZenmeTix.MelmeRel.BusinessEntityLayer.MelmeRelHilfeDSTableAdapters { }

@@ -21,7 +21,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 {
     public partial class Scheduler : DevExpress.XtraEditors.XtraForm
     {
-#if UNUSED_SECOND_COPY // also declared in Scheduler.2.cs, typed with the existing BusinessEntities/DataAdapter classes
+#if UNUSED_SECOND_COPY // also declared in Scheduler.cs, typed with the existing BusinessEntities/DataAdapter classes
         // Content
         private ZenmeTix.MelmeRel.BusinessLayerADO.DA.CustomerDA _customerDA { get; set; }
         /// <summary>

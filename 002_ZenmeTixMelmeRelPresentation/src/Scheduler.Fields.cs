@@ -189,7 +189,7 @@ namespace ZenmeTix.MelmeRel.Presentation
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraBars.BarButtonItem btnResourcegroupMapping;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbpRessourceGroups;
-#if UNUSED_SECOND_COPY // also declared in Scheduler.2.cs
+#if UNUSED_SECOND_COPY // also declared in Scheduler.cs
         /// <summary>
         /// This holds the components registered for disposal. Dispose checks it for null before
         /// use, so it may legitimately be null.
