@@ -3,8 +3,8 @@
 # starts it with Mono; under xvfb-run when there is no display.
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
-dotnet build "$ROOT/002_ZenmeTixMelmeRelPresentation/ZenmeTixMelmeRelPresentation.csproj" -v q -nologo
-OUT="$ROOT/002_ZenmeTixMelmeRelPresentation/bin/Debug/net48"
+dotnet build "$ROOT/ZenmeTixMelmeRelPresentation/ZenmeTixMelmeRelPresentation.csproj" -v q -nologo
+OUT="$ROOT/ZenmeTixMelmeRelPresentation/bin/Debug/net48"
 eval "$("$ROOT/tools/prepare.sh" "$OUT")"
 cd "$OUT"
 if [ -z "${DISPLAY:-}" ]; then XVFB="xvfb-run -a"; else XVFB=""; fi

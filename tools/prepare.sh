@@ -2,13 +2,13 @@
 # Prepares folder DIR as the program's working directory for Firebird embedded under Mono:
 # the Mono dllmap for <DIR>\fbclient.dll, a FIREBIRD folder with the alias of the database
 # path the program builds (<DIR>\Data\<name>), the Data and Temp folders, and the database
-# from 001_ZenmeTixMelmeRel/Schema.sql when it is missing. Prints the environment lines to eval.
+# from ZenmeTixMelmeRel/Schema.sql when it is missing. Prints the environment lines to eval.
 set -euo pipefail
 [ $# -eq 1 ] || { echo "usage: $0 DIR" >&2; exit 2; }
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 mkdir -p "$1/Data" "$1/Temp" "$1/firebird"
 DIR=$(cd "$1" && pwd)
-DB=$(sed -n 's/.*strDefaultDbName = "\([^"]*\)".*/\1/p' "$ROOT/001_ZenmeTixMelmeRel/src/Common/Globals.cs")
+DB=$(sed -n 's/.*strDefaultDbName = "\([^"]*\)".*/\1/p' "$ROOT/ZenmeTixMelmeRel/src/Common/Globals.cs")
 FBLIB=$(dirname "$(dirname "$(find /usr/lib -name libEngine12.so -path '*firebird*' | head -1)")")
 
 { grep -v '</configuration>' /etc/mono/config
@@ -21,7 +21,7 @@ echo 'ServerMode = SuperClassic' > "$DIR/firebird/firebird.conf"
 
 if [ ! -f "$DIR/Data/$DB" ]; then
 	{ echo "CREATE DATABASE '$DIR/Data/$DB' USER 'ZENMETIX' PAGE_SIZE 8192 DEFAULT CHARACTER SET UTF8;"
-	  cat "$ROOT/001_ZenmeTixMelmeRel/Schema.sql"
+	  cat "$ROOT/ZenmeTixMelmeRel/Schema.sql"
 	} | FIREBIRD="$DIR/firebird" isql-fb -q -b -user ZENMETIX >&2
 fi
 
