@@ -85,7 +85,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 
 		private ActiveUserBE _ActiveUserBE = ActiveUserBE.Create;
 
-		DataSet dsIDs       = new DataSet();
+		DataSet dsPins       = new DataSet();
 		DataSet dsSettings  = new DataSet();
 		DataSet dsPinTypes  = new DataSet();
 
@@ -504,8 +504,8 @@ namespace ZenmeTix.MelmeRel.Presentation {
 			this.grdPinView.OptionsMenu.EnableColumnMenu = false;
 			this.grdPinView.OptionsNavigation.AutoFocusNewRow = true;
 			this.grdPinView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;
-			this.grdPinView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.grdToDoView_CustomDrawCell);
-			this.grdPinView.DoubleClick += new System.EventHandler(this.grdToDoView_DoubleClick);
+			this.grdPinView.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.grdPinView_CustomDrawCell);
+			this.grdPinView.DoubleClick += new System.EventHandler(this.grdPinView_DoubleClick);
 			// 
 			// colPINID
 			// 
@@ -766,7 +766,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		#region "Öffnen & Close"
 
 		public void OpenDatasets() {
-			LoadIDs();
+			LoadPins();
 		}
 		#endregion
 
@@ -777,10 +777,10 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		/// Reloads all pins and rebinds the grid, detail controls and navigator through the binding
 		/// source. It also reloads the type list used for colours, tooltips and type names.
 		/// </summary>
-		public void LoadIDs() {
+		public void LoadPins() {
 			this.Cursor = Cursors.WaitCursor;
-			dsIDs          = pinDA.LoadAll();
-			pinBEBindingSource.DataSource = dsIDs.Tables[0];
+			dsPins          = pinDA.LoadAll();
+			pinBEBindingSource.DataSource = dsPins.Tables[0];
 			CheckButtons();
 
 			// This must be refreshed after the type dialog so that new or changed colours appear.
@@ -797,7 +797,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 			if (JVInfoBE.Create.FIELD2 == "BZ") rbRefreshData.Visible = false;
 			else rbRefreshData.Visible = true;
 
-			if (dsIDs.Tables[0].Rows.Count == 0) {
+			if (dsPins.Tables[0].Rows.Count == 0) {
 				btnPinEdit.Enabled             = false;
 				btnPinDelete.Enabled           = false;
 			}
@@ -840,16 +840,16 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		/// <summary>
 		/// A double-click on the grid opens the same editor as the Edit button.
 		/// </summary>
-		private void grdToDoView_DoubleClick(object sender, EventArgs e) {
+		private void grdPinView_DoubleClick(object sender, EventArgs e) {
 			btnPinEdit_ItemClick(sender, null);
 		}
 
 		/// <summary>
 		/// Paints only the unbound colour column. The row's PINTYPE is looked up in the type list
-		/// loaded by LoadIDs, so a type added in the type dialog gets no colour until the list is
+		/// loaded by LoadPins, so a type added in the type dialog gets no colour until the list is
 		/// reloaded.
 		/// </summary>
-		private void grdToDoView_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e) {
+		private void grdPinView_CustomDrawCell(object sender, DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs e) {
 			if (e.Column.Name == "grdColumnTypeColor") {
 				// A null PINTYPE converts to 0, which is then looked up like any other id.
 				int intID = Convert.ToInt32(grdPinView.GetRowCellValue(e.RowHandle, "PINTYPE"));
@@ -908,7 +908,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 			
 			if (_EditPin.DialogResult == DialogResult.OK) {
 				pinDA.InsertPin(_EditPin._pinBE);
-				LoadIDs();
+				LoadPins();
 			}
 		}
 
@@ -929,7 +929,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		
 						if (_EditPin.DialogResult == DialogResult.OK) {
 							pinDA.UpdatePin(_EditPin._pinBE);
-							LoadIDs();
+							LoadPins();
 						}
 					}
 				}
@@ -948,7 +948,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 				pinDA.DeletePin(grdPinView.GetRowCellValue(grdPinView.FocusedRowHandle, "PINID").ToString());
 			}
 			// Reloads even when the deletion was cancelled.
-			LoadIDs();
+			LoadPins();
 		}
 		#endregion
 
@@ -976,7 +976,7 @@ namespace ZenmeTix.MelmeRel.Presentation {
 		}
 
 		private void btnRefreshData_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-			LoadIDs();
+			LoadPins();
 		}
 		public delegate void CloseMessage(int tbID, bool blEnabled);
 	}

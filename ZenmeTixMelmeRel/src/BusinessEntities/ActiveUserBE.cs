@@ -99,8 +99,6 @@ namespace  ZenmeTix.MelmeRel.BusinessEntities
             xmlDoc.AppendChild(xmlOuterRoot);
             xmlOuterRootChild = xmlDoc.CreateElement("Generell");
             xmlOuterRoot.AppendChild(xmlOuterRootChild);
-            System.Xml.XPath.XPathNavigator nav = xmlDoc.CreateNavigator();
-            System.Xml.XmlNode node = ((System.Xml.IHasXmlNode)(object)nav).GetNode();
             xmlNode = xmlDoc.CreateNode(System.Xml.XmlNodeType.Element, "LetzterSkin", "");
             // Non-string values are written through ToString. An enum, for example, is written as
             // its member name.

@@ -147,9 +147,7 @@ namespace ZenmeTix.MelmeRel.BusinessEntities
             XmlElement ScheduleGlobal = newDoc.CreateElement("ScheduleGlobal");
             newRoot.AppendChild(ScheduleGlobal);
 
-            System.Xml.XPath.XPathNavigator XMLPath = newDoc.CreateNavigator();
-            XmlNode XMLNode = ((IHasXmlNode)XMLPath).GetNode();
-            XMLNode = newDoc.CreateNode(XmlNodeType.Element, "LastView", "");
+            XmlNode XMLNode = newDoc.CreateNode(XmlNodeType.Element, "LastView", "");
             // Plain ToString on int, bool and DateTime also follows the current culture. For
             // example, a bool true is written as "True", the int 0 as "0", and an unset DateTime
             // as DateTime.MinValue in the local date format.

@@ -23,7 +23,7 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         ScheduleBE _scheduleBE;
         RessourceGroupBE _ressourceGroupBE;
 
-        InitDBDA _initDBA = new InitDBDA();
+        InitDBDA _initDBDA = new InitDBDA();
 
         #endregion
 
@@ -350,10 +350,10 @@ namespace ZenmeTix.MelmeRel.DataAdapter
                 _ressourceGroupBE = _ressourceGroupDA.setDefaultRessources();
 
                 //Setztet DefaultEinträge für Terminarten und Status 
-                _initDBA.InitStates(0, _ressourceGroupBE.RESGRPID);
+                _initDBDA.InitStates(0, _ressourceGroupBE.RESGRPID);
                 // The 0 passed to InitStates and InitTypes is forwarded as given. Both calls
                 // receive the group created just above.
-                _initDBA.InitTypes(0, _ressourceGroupBE.RESGRPID);
+                _initDBDA.InitTypes(0, _ressourceGroupBE.RESGRPID);
 
 
                 strSQL = "INSERT INTO Schedule (";

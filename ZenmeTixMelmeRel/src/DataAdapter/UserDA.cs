@@ -85,24 +85,24 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 
         public DataSet CreateEmptyUserTable()
         {
-            DataSet b = new DataSet();
-            b.Tables.Add("User");
+            DataSet ds = new DataSet();
+            ds.Tables.Add("User");
 
-            b.Tables["User"].Columns.Add("USRID", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("USRGRPID", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("USRNAME", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("KEYWORD", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("LASTNAME", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("FIRSTNAME", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("CREDATE", (Type.GetType("System.DateTime")));
-            b.Tables["User"].Columns.Add("CREUSER", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("MODDATE", (Type.GetType("System.DateTime")));
-            b.Tables["User"].Columns.Add("MODUSER", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("NOTE", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("DELID", (Type.GetType("System.String")));
-            b.Tables["User"].Columns.Add("SETTINGS", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("USRID", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("USRGRPID", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("USRNAME", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("KEYWORD", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("LASTNAME", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("FIRSTNAME", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("CREDATE", (Type.GetType("System.DateTime")));
+            ds.Tables["User"].Columns.Add("CREUSER", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("MODDATE", (Type.GetType("System.DateTime")));
+            ds.Tables["User"].Columns.Add("MODUSER", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("NOTE", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("DELID", (Type.GetType("System.String")));
+            ds.Tables["User"].Columns.Add("SETTINGS", (Type.GetType("System.String")));
 
-            return b;
+            return ds;
         }
 
         #endregion
