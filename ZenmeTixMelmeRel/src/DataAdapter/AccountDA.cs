@@ -17,18 +17,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 		private ZenmeTix.MelmeRel.BusinessEntities.AccountBE _accountBE;
 		
 		/// <summary>
-		/// Constructor
-		/// </summary>
-		public AccountDA()
-		{
-			// The field is always null here, so the check never skips the creation.
-			if (_accountBE == null)
-			{
-				_accountBE = new ZenmeTix.MelmeRel.BusinessEntities.AccountBE();
-			}
-		}
-
-		/// <summary>
 		/// loads all Accounts
 		/// </summary>
 		public DataSet LoadAll()

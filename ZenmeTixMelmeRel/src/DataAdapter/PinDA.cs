@@ -12,18 +12,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         private PinBE _pinBE;
 
         /// <summary>
-        /// LoadPinByID replaces this PinBE with a new one on every call.
-        /// </summary>
-        public PinDA()
-        {
-            if (_pinBE == null)
-            {
-                _pinBE = new PinBE();
-            }
-
-        }
-
-        /// <summary>
         /// Returns only active pins, meaning rows with DelID '0', in a table named "ID". When a
         /// database error reaches the handler, the returned DataSet is empty.
         /// </summary>

@@ -18,20 +18,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 		private RessourceTypeBE				_ressourceTypeBE;
 		private ResourceHandler				ressourceHandler = new ResourceHandler(typeof(ResourceHandler), "Common.Resources");
 		#endregion
-		#region Constructor
-
-		/// <summary>
-		/// Initialisiert das BusinessEntitiy-Objekt bei der ersten Verwendung.
-		/// </summary>
-		public RessourceTypeDA()
-		{
-			if (_ressourceTypeBE == null)
-			{
-				_ressourceTypeBE = new RessourceTypeBE ();
-			}
-		}
-
-		#endregion
 
 		#region public methods
 

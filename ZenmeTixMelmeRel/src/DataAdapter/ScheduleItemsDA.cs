@@ -11,14 +11,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
     {
         private ScheduleItemBE _scheduleItemBE;
 
-        public ScheduleItemsDA()
-        {
-            if (_scheduleItemBE == null)
-            {
-                _scheduleItemBE = new ScheduleItemBE();
-            }
-        }
-
         public DataSet LoadAll(string scheduleID)
         {
             FbConnection connection = new FbConnection(Common.ConnectionString);

@@ -16,16 +16,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
 		/// </summary>
 		private SelectListBE _selectListBE;
 
-		public SelectListDA()
-		{
-            // The field is always null at this point in a new instance, so the entity is always
-            // created here.
-            if (_selectListBE == null)
-            {
-                _selectListBE = new SelectListBE();
-            }
-		}
-
         #region PUBLIC
         //********************************************************
         //                          PUBLIC 

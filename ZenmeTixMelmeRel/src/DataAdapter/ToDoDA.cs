@@ -12,16 +12,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
     {
         private ToDoBE _toDoBE;
 
-        public ToDoDA()
-        {
-            // The field is always null at this point in a new instance, so this check always
-            // passes.
-            if (_toDoBE == null)
-            {
-                _toDoBE = new ToDoBE();
-            }
-        }
-
         /// <summary>
         /// Returns every row whose DelID is '0', in a table named "ID"; on a database error the
         /// handler runs and an empty DataSet comes back.

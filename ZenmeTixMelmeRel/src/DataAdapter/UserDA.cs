@@ -8,14 +8,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
     {
         private UserBE _userBE;
 
-        public UserDA()
-        {
-            if (_userBE == null)
-            {
-                _userBE = new UserBE();
-            }
-        }
-
         #region Load Methoden
 
         public DataSet LoadAll()

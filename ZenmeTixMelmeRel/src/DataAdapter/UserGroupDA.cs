@@ -15,15 +15,6 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// </summary>
         UserGroupBE _userGroupBE;
 
-        public UserGroupDA()
-        {
-            // Always true here, because a new instance field starts as null.
-            if (_userGroupBE == null)
-            {
-                _userGroupBE = new UserGroupBE();
-            }
-        }
-
         public DataSet LoadAll()
         {
             FbConnection oConn = new FbConnection(Common.ConnectionString);
