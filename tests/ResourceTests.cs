@@ -209,11 +209,11 @@ namespace ZenmeTix.MelmeRel.Tests
         public void CustomersAreImportedFromACsvFileWithTheirFaxNumbers()
         {
             MainForm main = Main();
-            // Columns without a name, empty or quoted, keep their places.
-            string message = Import(main, "\"Name\";;\"City\";\"\";\"Fax\"\r\n\"Smith\";;\"Berlin\";\"\";\"030-1\"\r\n\"Jones\";;\"Hamburg\";\"\";\"040-2\"\r\n",
+            // Columns without a name, empty or quoted, keep their places; fields without quotes are read whole.
+            string message = Import(main, "\"Name\";;City;\"\";\"Fax\"\r\n\"Smith\";;\"Berlin\";\"\";030-1\r\n\"Jones\";;Hamburg;\"\";4\r\n",
                 Tuple.Create(1, ""), Tuple.Create(2, ""), Tuple.Create(6, "City"), Tuple.Create(12, "Fax"));
             Assert.Contains("complete", message);
-            Assert.Equal("Hamburg|040-2", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Jones"));
+            Assert.Equal("Hamburg|4", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Jones"));
             Assert.Equal("Berlin|030-1", TestSupport.Scalar("SELECT CITY || '|' || TELEFAXBUS FROM CUSTOMER WHERE NAME = @p0", "Smith"));
             main.Close();
         }

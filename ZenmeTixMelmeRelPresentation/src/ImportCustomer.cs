@@ -178,7 +178,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 					intPos = intPos + 1;
 					if(strField != "")
 					{
-						if(this.chkQuotes.Checked)
+						if(this.chkQuotes.Checked && strField.Length > 1 && strField.StartsWith("\"") && strField.EndsWith("\""))
 						{
 							//this removes the " " that would otherwise be part of the string
 							strField = strField.Substring(1, strField.Length-2);
@@ -200,7 +200,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 			//Add last Header Field
 			if(strField != "")
 			{
-				if(this.chkQuotes.Checked)
+				if(this.chkQuotes.Checked && strField.Length > 1 && strField.StartsWith("\"") && strField.EndsWith("\""))
 				{
 					//this removes the " " that would otherwise be part of the string
 					strField = strField.Substring(1, strField.Length-2);
@@ -299,7 +299,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 										intIndex = intIndex + 1;
 										if(strField != "")
 										{
-											if(this.chkQuotes.Checked)
+											if(this.chkQuotes.Checked && strField.Length > 1 && strField.StartsWith("\"") && strField.EndsWith("\""))
 											{
 												//this removes the " " that would otherwise be part of the string
 												strField = strField.Substring(1, strField.Length-2);
@@ -321,7 +321,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 								//Add last field
 								if(strField != "")
 								{
-									if(this.chkQuotes.Checked)
+									if(this.chkQuotes.Checked && strField.Length > 1 && strField.StartsWith("\"") && strField.EndsWith("\""))
 									{
 										//this removes the " " that would otherwise be part of the string
 										strField = strField.Substring(1, strField.Length-2);
