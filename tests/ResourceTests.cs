@@ -8,6 +8,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using ZenmeTix.MelmeRel.BusinessEntities;
+using ZenmeTix.MelmeRel.Common;
 using ZenmeTix.MelmeRel.Presentation;
 
 namespace ZenmeTix.MelmeRel.Tests
@@ -133,6 +135,21 @@ namespace ZenmeTix.MelmeRel.Tests
             Assert.Contains("reset the layout", shown[4]);
             Assert.Equal(TestSupport.Scalar("SELECT DEFLAYOUT FROM RESSOURCEGROUPS"), TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"));
             Assert.Equal(before, TestSupport.Scalar("SELECT LAYOUT FROM RESSOURCEGROUPS"));
+
+            // A save that fails (a group name too long for its column) is reported, and the dialog stays open.
+            RessourceGroupBE group = TestSupport.Field<RessourceGroupBE>(main.fScheduler, "_ressourceGroupBE");
+            string name = group.GROUPNAME;
+            group.GROUPNAME = new string('x', 101);
+            shown = TestSupport.Answering(() => mapping.PerformClick(),
+                TestSupport.Later(f => TestSupport.Click("OK")(f)),
+                f => DialogResult.OK,
+                f => { ((ErrorMail)f).txtMail.Text = "ann@example.org"; return DialogResult.OK; },
+                f => DialogResult.OK,
+                TestSupport.Click("Cancel"));
+            group.GROUPNAME = name;
+            Assert.Equal(5, shown.Count);
+            Assert.Contains("database error", shown[1]);
+            Assert.Equal(shown[0], shown[4]);
             main.Close();
         }
 

@@ -192,10 +192,12 @@ namespace ZenmeTix.MelmeRel.Presentation
 									 // SaveBE, because UpdateMappings only sees what is already on
 									 // the entity.
 									 this.FillBE();
-									 this.SaveBE();
 									 // Setting DialogResult on a modally shown form closes it and
-									 // returns OK to the caller.
-									 this.DialogResult = DialogResult.OK;
+									 // returns OK to the caller; after a failed save it stays open.
+									 if (this.SaveBE())
+									 {
+										 this.DialogResult = DialogResult.OK;
+									 }
 								 }
 
 								 /// <summary>
@@ -401,16 +403,19 @@ namespace ZenmeTix.MelmeRel.Presentation
 								 /// <summary>
 								 /// Persists the label and show settings of the group through the
 								 /// data adapter. The call is made with the entity already filled
-								 /// from the grid.
+								 /// from the grid. Gives false when the save failed; a database error
+								 /// thrown here is reported like those the adapter handles.
 								 /// </summary>
-								 private void SaveBE()
+								 private bool SaveBE()
 								 {
 									 try
 									 {
-										 this._ressourceGroupDA.UpdateMappings(this._ressourceGroupBE);
+										 return this._ressourceGroupDA.UpdateMappings(this._ressourceGroupBE);
 									 }
-									 catch
+									 catch (FirebirdSql.Data.FirebirdClient.FbException ex)
 									 {
+										 ZenmeTix.MelmeRel.DataAdapter.Common.HandleDatabaseError(ex, ex.Message, ex.StackTrace);
+										 return false;
 									 }
 								 }
 
@@ -577,6 +582,7 @@ namespace ZenmeTix.MelmeRel.Presentation
 										 this.grdMappingView.OptionsCustomization.AllowColumnMoving = false;
 										 this.grdMappingView.OptionsCustomization.AllowColumnResizing = false;
 										 this.grdMappingView.OptionsCustomization.AllowFilter = false;
+										 this.grdMappingView.OptionsCustomization.AllowSort = false;
 										 this.grdMappingView.OptionsMenu.EnableColumnMenu = false;
 										 this.grdMappingView.OptionsView.ColumnAutoWidth = false;
 										 this.grdMappingView.OptionsView.ShowFilterPanelMode = DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode.Never;

@@ -406,14 +406,15 @@ namespace ZenmeTix.MelmeRel.DataAdapter
         /// <summary>
         /// Replaces the held group with the caller's object, so later loads on this instance write
         /// into that same object. SETTINGS is rebuilt from its RESSOURCEMAPBE before the full row
-        /// is written, and any SETTINGS text the caller set is discarded.
+        /// is written, and any SETTINGS text the caller set is discarded. Returns
+        /// UpdateRessourceGroup's result.
         /// </summary>
-        public void UpdateMappings(RessourceGroupBE ressourceGroupBE)
+        public bool UpdateMappings(RessourceGroupBE ressourceGroupBE)
         {
             _ressourceGroupBE = ressourceGroupBE;
             _ressourceGroupBE.SETTINGS = getMappingXML(ressourceGroupBE);
 
-            UpdateRessourceGroup(_ressourceGroupBE);
+            return UpdateRessourceGroup(_ressourceGroupBE);
         }
 
         /// <summary>
